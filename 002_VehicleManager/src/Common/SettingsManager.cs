@@ -1,0 +1,9 @@
+namespace TelreRo.Common
+
+{
+    public enum SettingTypes
+    {
+        Local = 1,
+        Roaming = 2
+    }
+}

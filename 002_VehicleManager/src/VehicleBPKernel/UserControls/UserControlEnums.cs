@@ -1,0 +1,9 @@
+namespace TelreRo.UI.Controls
+{
+    public enum EnforcedDataType
+    {
+        Any,
+        Number,
+        Decimal
+    }
+}

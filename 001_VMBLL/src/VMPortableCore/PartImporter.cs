@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using TelreRo.Common;
 using TelreRo.Common.Csv;
-using TelreRo.Common.Data;
 using MyGeneration.dOOdads;
 using TelreRo.VehicleManager.DAL;
 
@@ -160,7 +159,7 @@ namespace TelreRo.VehicleManager.BLL
             setDefaultValues();
           }
 
-          this.CopyCsvRowToBusinessEntity(BusinessEntity);
+          CopyCsvRowToBusinessEntity(BusinessEntity);
 
           this.BusinessEntity.Save();
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using TelreRo.Common;
 using TelreRo.Common.Csv;
-using TelreRo.Common.Data;
 using MyGeneration.dOOdads;
 using TelreRo.VehicleManager.DAL;
 
@@ -122,7 +121,7 @@ namespace TelreRo.VehicleManager.BLL
             setDefaultValues();
           }
 
-          this.CopyCsvRowToBusinessEntity(BusinessEntity);
+          CopyCsvRowToBusinessEntity(BusinessEntity);
 
           switch (((PERSONNEL)BusinessEntity).s_EMPLOYMENTSTATUS.ToLower())
           {            

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using TelreRo.Common;
 using TelreRo.Common.Csv;
-using TelreRo.Common.Data;
-using TelreRo.Common.Debug;
 using MyGeneration.dOOdads;
 using TelreRo.VehicleManager.DAL;
 

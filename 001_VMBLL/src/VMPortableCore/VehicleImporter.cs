@@ -124,7 +124,7 @@ namespace TelreRo.VehicleManager.BLL
             setDefaultValues();
           }
 
-          this.CopyCsvRowToBusinessEntity(BusinessEntity);          
+          CopyCsvRowToBusinessEntity(BusinessEntity);          
           ((VEHICLE)this.BusinessEntity).SaveWithDataValidation();
           
           if (RecordImported != null)

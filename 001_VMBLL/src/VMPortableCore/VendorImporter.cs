@@ -100,7 +100,7 @@ namespace TelreRo.VehicleManager.BLL
             setDefaultValues();
           }
 
-          this.CopyCsvRowToBusinessEntity(BusinessEntity);          
+          CopyCsvRowToBusinessEntity(BusinessEntity);          
           this.BusinessEntity.Save();
           
           if (RecordImported != null)

@@ -1,4 +1,5 @@
 using System.Linq;
+using TelreRo.VehicleMaintenance.BusinessLogic;
 
 namespace TelreRo.VehicleMaintenance
 {

@@ -102,9 +102,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		/// <returns>Distance over volume.</returns>
 		private static decimal getFuelEfficiency(decimal distance, decimal volume)
 		{
-			TelreRo.VehicleMaintenance.BusinessLogic.FuelEfficiencyCalculator.Distance = distance;
-			TelreRo.VehicleMaintenance.BusinessLogic.FuelEfficiencyCalculator.Volume = volume;
-			return Math.Round(TelreRo.VehicleMaintenance.BusinessLogic.FuelEfficiencyCalculator.GetEfficiencyValue(), 1);
+			TelreRo.VehicleMaintenance.FuelEfficiencyCalculator.Distance = distance;
+			TelreRo.VehicleMaintenance.FuelEfficiencyCalculator.Volume = volume;
+			return Math.Round(TelreRo.VehicleMaintenance.FuelEfficiencyCalculator.GetEfficiencyValue(), 1);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using VehicleManager.BLL;
 using TelreRo.Common.Forms;
 using System.Drawing;
 using System.IO;
@@ -35,8 +34,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic.DataUpdates
                             Image oImage = byteArrayToImage(oVehicles.PICTURE);
                             if (oImage.Height > 200)
                             {
-                                Image oImageNew = VehicleManager.BLL.Vehicle.resizeImage(new Bitmap(oImage));
-                                oVehicles.PICTURE = VehicleManager.BLL.Vehicle.ReadBitmap2ByteArray(new Bitmap(oImageNew), true);
+                                Image oImageNew = Vehicle.resizeImage(new Bitmap(oImage));
+                                oVehicles.PICTURE = Vehicle.ReadBitmap2ByteArray(new Bitmap(oImageNew), true);
                             }
                         }
                     }

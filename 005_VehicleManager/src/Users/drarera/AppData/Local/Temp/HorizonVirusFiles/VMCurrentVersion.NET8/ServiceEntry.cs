@@ -1,10 +1,8 @@
 using System;
 using System.Globalization;
 using System.Data;
-using VMBLL;
 using TelreRo.VehicleMaintenance.DataAccess;
 using TelreRo.VehicleManager.BLL;
-using TelreRo.VehicleManager.Common;
 
 namespace TelreRo.VehicleMaintenance.BusinessLogic
 {

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Data;
 using TelreRo.VehicleMaintenance.DataAccess;
 using TelreRo.VehicleManager.BLL;
-using TelreRo.VehicleManager.Common;
 
 namespace TelreRo.VehicleMaintenance.BusinessLogic
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 
 namespace TelreRo.Common
 {
@@ -37,6 +38,45 @@ namespace TelreRo.Common
         public static byte[] ConvertStringToByteArray(string text)
         {
             return Encoding.UTF8.GetBytes(text);
+        }
+
+        /// <summary>
+        /// Escapes the characters that have a meaning in a DataView row filter's LIKE pattern.
+        /// </summary>
+        public static string EscapeSpecialCharactersFilter(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Shows the number of records after the tab page's title, e.g. "Fuel Log (12)".
+        /// </summary>
+        public static void AddNumberToTabPageText(TabPage tabPage, int number)
+        {
+            if (tabPage == null)
+                return;
+            string text = tabPage.Text;
+            int bracket = text.LastIndexOf(" (", StringComparison.Ordinal);
+            if (bracket >= 0 && text.EndsWith(")"))
+                text = text.Substring(0, bracket);
+            tabPage.Text = text + " (" + number + ")";
+        }
+
+        /// <summary>
+        /// Releases the record locks that this client holds; the program takes none, so there is nothing to release.
+        /// </summary>
+        public static void ReleaseRecordLocks(string clientGuid)
+        {
         }
     }
 }

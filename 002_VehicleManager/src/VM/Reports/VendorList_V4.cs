@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using TelreRo.Common;
-using DAL;
 
 namespace TelreRo.VehicleMaintenance.Reports
 {

@@ -9,7 +9,6 @@ using TelreRo.Common;
 using TelreRo.Common.Forms;
 using TelreRo.VehicleManager.BLL;
 using TelreRo.VehicleManager.DAL;
-using TelreRo.VehicleManager.BusinessLogic;
 using TelreRo.VehicleMaintenance.Forms;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using FirebirdSql.Data.FirebirdClient;

@@ -56,6 +56,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         Liters,
         Quarts,
         Each,
-        Hours
+        Hours,
+        Units
     }
 }

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using TelreRo.Common;
-using VMBLL;
-using VMBusiness;
 
 namespace TelreRo.VehicleMaintenance.Reports
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TelreRo.UI.Controls;
 using TelreRo.VehicleMaintenance.BusinessLogic;
-using TelreRo.VehicleMaintenance.Business;
 using VehicleManager.Properties;
 using System.ComponentModel;
 using VehicleManager;

@@ -3,10 +3,8 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using DAL;
 using TelreRo.Common;
 using TelreRo.Common.Forms;
-using TelreRo.CommonDataAccessLayer;
 using TelreRo.UI.Controls;
 using TelreRo.VehicleManager.BLL;
 using TelreRo.VehicleMaintenance.Interfaces;
@@ -39,6 +37,10 @@ namespace TelreRo.VehicleMaintenance.UserControls
         }
 
         public virtual void BeginNewRecord()
+        {
+        }
+
+        public virtual void BindInputControls()
         {
         }
 

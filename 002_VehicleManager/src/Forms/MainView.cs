@@ -1,14 +1,92 @@
+using System;
 using System.Windows.Forms;
+using TelreRo.Common;
 
 namespace VehicleManager.Forms
 {
     public partial class MainView : Form
     {
+        public static event EventHandler MainFormClosing;
+
         #region Constructors
 
         public MainView()
         {
             this.InitializeComponent();
+            this.lblTitle.ForeColor = AppSettings.Default.HeaderColor;
+
+            ViewManager.VehicleView = new VehicleView();
+            ViewManager.OptionsView = new VehicleManager.UserControls.OptionsView();
+            this.showScreen(ViewManager.VehicleView, "Vehicles");
+        }
+
+        #endregion
+
+        #region Public members
+
+        public string MainViewSubHeaderLabelText
+        {
+            set { this.lblSubHeader.Text = value; }
+        }
+
+        public string CurrentOdometerStatusBarText
+        {
+            set { this.toolStripStatusLabelOdometer.Text = value; }
+        }
+
+        public void ShowPersonnelView(int personnelId)
+        {
+        }
+
+        #endregion
+
+        #region Private methods
+
+        /// <summary>
+        /// Shows one screen of the main window in the content panel and hides the others.
+        /// </summary>
+        private void showScreen(Control screen, string title)
+        {
+            if (!this.panelContent.Controls.Contains(screen))
+            {
+                Form form = screen as Form;
+                if (form != null)
+                {
+                    form.TopLevel = false;
+                    form.FormBorderStyle = FormBorderStyle.None;
+                }
+                screen.Dock = DockStyle.Fill;
+                this.panelContent.Controls.Add(screen);
+            }
+
+            foreach (Control control in this.panelContent.Controls)
+            {
+                control.Visible = control == screen;
+            }
+            this.lblTitle.Text = title;
+        }
+
+        private void MainView_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (MainFormClosing != null)
+            {
+                MainFormClosing(this, EventArgs.Empty);
+            }
+        }
+
+        private void vehiclesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(ViewManager.VehicleView, "Vehicles");
+        }
+
+        private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(ViewManager.OptionsView, "Options");
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         #endregion

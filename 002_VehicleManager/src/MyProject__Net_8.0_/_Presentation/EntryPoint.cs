@@ -1,12 +1,22 @@
 using System;
 using System.Windows.Forms;
+using TelreRo.Common;
 using TelreRo.Common.DAL;
+using TelreRo.Common.Forms;
+using TelreRo.VehicleMaintenance.BusinessLogic;
+using TelreRo.VehicleManager.BLL;
 using VehicleManager.Forms;
+using VehicleManager.Presenters;
 
 namespace VehicleManager
 {
     public static class EntryPoint
     {
+        /// <summary>
+        /// The number of service-log, schedule or fuel-log entries that the trial keeps.
+        /// </summary>
+        public const int TrialEntryLimit = 25;
+
         [STAThread]
         public static void Main()
         {
@@ -15,7 +25,59 @@ namespace VehicleManager
 
             TelreRoDatabase.CreateLocalDatabaseIfMissing();
 
-            Application.Run(new MainView());
+            Application.Run(CreateMainWindow());
+        }
+
+        /// <summary>
+        /// Builds the main window with its screens, and the presenters that join them to the data.
+        /// </summary>
+        public static MainView CreateMainWindow()
+        {
+            UnitOfMeasure.InitializeDefaultUnits(new UnitOfMeasureCollection(true));
+            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
+
+            MainView mainView = new MainView();
+            new VehiclePresenter(null);
+            new VehiclePartPresenter();
+            new ServiceSchedulePresenter();
+            new ServiceHistoryPresenter();
+            new FuelLogPresenter();
+            return mainView;
+        }
+
+        /// <summary>
+        /// The trial keeps 25 entries of each kind: once they exist, a new one is refused with a message.
+        /// </summary>
+        public static bool TrialExceeded(string feature)
+        {
+            int count;
+            switch (feature)
+            {
+                case "ServiceLog":
+                    SERVICE services = new SERVICE();
+                    services.LoadAll();
+                    count = services.RowCount;
+                    break;
+                case "ServiceSchedule":
+                    SERVICESCHEDULE schedules = new SERVICESCHEDULE();
+                    schedules.LoadAll();
+                    count = schedules.RowCount;
+                    break;
+                case "FuelLog":
+                    FUELLOG fuelLog = new FUELLOG();
+                    fuelLog.LoadAll();
+                    count = fuelLog.RowCount;
+                    break;
+                default:
+                    return false;
+            }
+
+            if (count < TrialEntryLimit)
+                return false;
+
+            MessageBoxInformation.Show("This trial version of " + Application.ProductName + " is limited to "
+                + TrialEntryLimit + " entries of this kind.", "Trial Limit Reached");
+            return true;
         }
     }
 }

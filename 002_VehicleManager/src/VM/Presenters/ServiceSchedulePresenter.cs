@@ -442,16 +442,16 @@ namespace VehicleManager.Presenters
         void SERVICELOGVIEW_ServiceLogUpdated(object sender, EventArgs e)
         {
             DataTable table = (DataTable)sender;
-            Presenters.ViewManager.VehicleView.ServiceScheduleView.RefreshStatusAndLastCompletedFields(table);
+            ViewManager.VehicleView.ServiceScheduleView.RefreshStatusAndLastCompletedFields(table);
         }
         void VEHICLE_OdometerUpdated(object sender, EventArgs e)
         {
             TelreRo.VehicleManager.BLL.VEHICLE vh = (TelreRo.VehicleManager.BLL.VEHICLE)sender;
 
-            if (Presenters.ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vh.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vh.VEHICLEID)
             {
-                Presenters.ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(Presenters.ViewManager.VehicleView.SelectedVehicle.VEHICLEID, false);
-                Presenters.ViewManager.VehicleView.ServiceScheduleView.RefreshStatusIndicators();
+                ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(ViewManager.VehicleView.SelectedVehicle.VEHICLEID, false);
+                ViewManager.VehicleView.ServiceScheduleView.RefreshStatusIndicators();
             }
         }
 
@@ -459,10 +459,10 @@ namespace VehicleManager.Presenters
         {
             Vehicle vh = (Vehicle)sender;
 
-            if (Presenters.ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vh.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vh.VEHICLEID)
             {
-                Presenters.ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(Presenters.ViewManager.VehicleView.SelectedVehicle.VEHICLEID, false);
-                Presenters.ViewManager.VehicleView.ServiceScheduleView.RefreshStatusIndicators();
+                ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(ViewManager.VehicleView.SelectedVehicle.VEHICLEID, false);
+                ViewManager.VehicleView.ServiceScheduleView.RefreshStatusIndicators();
             }
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VehicleManager.ViewManager;
+using static VehicleManager.ViewManager;
 using TelreRo.VehicleManager.BLL;
 using TelreRo.Common.BLL;
 using TelreRo.Common.DAL;

@@ -15,7 +15,7 @@ using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
 using TelreRo.VehicleMaintenance.Interfaces;
 using TelreRo.VehicleMaintenance.Reports;
 using VehicleManager;
-using VehicleManager.ViewManager;
+using static VehicleManager.ViewManager;
 
 namespace TelreRo.VehicleMaintenance.UserControls;
 

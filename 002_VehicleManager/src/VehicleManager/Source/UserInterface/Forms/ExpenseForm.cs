@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using MyGeneration.dOOdads;
 using TelreRo.Common;
 using TelreRo.Common.Forms;
-using VehicleManager.ViewManager;
+using static VehicleManager.ViewManager;
 using System.Drawing; using TelreRo.Common.Forms.Controls;
 using System.Globalization;
 

@@ -62,8 +62,8 @@ namespace TelreRo.VehicleManager.BLL
             p.Where.ParameterKey.Value = "PasswordToModify";
             p.Where.ParameterKey.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
             p.Query.Load();
-            if (p.RowCount == 0 && newPasswordHash.Length > 0)
-                return true;
+            if (p.RowCount == 0 || p.IsColumnNull(SystemParams.ColumnNames.ParameterValue))
+                return newPasswordHash.Length > 0;
 
             return (p.ParameterValue != newPasswordHash);
         }

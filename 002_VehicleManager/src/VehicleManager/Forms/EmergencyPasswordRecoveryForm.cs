@@ -50,6 +50,7 @@ namespace VehicleManager.Forms
                 {
                     this.SaveChanges();
                 }
+                e.Cancel = result == DialogResult.Yes && this._changedSinceSave;
             }
         }
 

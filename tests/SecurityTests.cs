@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using TelreRo.Common;
+using TelreRo.VehicleMaintenance.Forms;
+using TelreRo.VehicleManager.BLL;
+using VehicleManager.Forms;
+using VehicleManager.Presenters;
+using Xunit;
+
+namespace VehicleManager.Tests
+{
+    public class SecurityTests
+    {
+        private readonly List<string> seen = new List<string>();
+
+        // Runs the code and answers each modal dialog it opens, in order (an unexpected one is cancelled); notes their captions.
+        private void Dialogs(Action run, params Action<Form>[] answers)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            Form last = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (top == null || top == last)
+                        return;
+                    last = top;
+                    seen.Add(top.Text);
+                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : f => f.DialogResult = DialogResult.Cancel;
+                    top.BeginInvoke((Action)(() => answer(top)));
+                };
+                timer.Start();
+                run();
+            }
+            Assert.Empty(queue);
+        }
+
+        private void Saw(params string[] captions)
+        {
+            Assert.Equal(captions, seen);
+            seen.Clear();
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static Action<Form> Click(string button, string password = null)
+        {
+            return f =>
+            {
+                if (password != null)
+                    Find<TextBox>(f, "textBoxPassword").Text = password;
+                Find<Button>(f, button).PerformClick();
+            };
+        }
+
+        private static Action<Form> Answer(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+
+        private void SetPasswordInRecoveryForm(string password)
+        {
+            using (EmergencyPasswordRecoveryForm form = new EmergencyPasswordRecoveryForm())
+            {
+                form.Show();
+                Find<TextBox>(form, "textBoxNewPassword").Text = password;
+                Find<TextBox>(form, "textBoxConfirmNewPassword").Text = password;
+                Dialogs(Find<Button>(form, "kryptonButtonSaveChanges").PerformClick, Answer(DialogResult.OK));
+                Saw("Password Changed");
+                form.Close();
+            }
+        }
+
+        private void Start(params Action<Form>[] answers)
+        {
+            DatabaseSecurity.Mode = SecurityMode.ReadOnly;  // as a new process begins
+            Dialogs(DatabaseSecurityPresenter.Initialize, answers);
+        }
+
+        private static PERSONNEL SavePerson()
+        {
+            PERSONNEL person = new PERSONNEL();
+            person.AddNew();
+            person.LASTNAME = "Doe";
+            person.Save();
+            return person;
+        }
+
+        [Fact]
+        public void PasswordSetInRecoveryFormMakesStartReadOnlyUntilTheRightPasswordIsEntered()
+        {
+            TestDatabase.Fresh();
+            Assert.False(DatabaseSecurity.PasswordChanged(string.Empty));
+            Start();
+            Saw();
+            Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+            SavePerson();
+
+            SetPasswordInRecoveryForm("secret");
+            Start(Click("kryptonButtonReadOnly"));
+            Saw("Enter Password");
+            Assert.Equal(SecurityMode.ReadOnly, DatabaseSecurity.Mode);
+
+            Assert.Throws<AuthorizationFailedException>(() => Dialogs(() => SavePerson(), Answer(DialogResult.No)));
+            Saw("Read-Only Mode");
+            Assert.Throws<AuthorizationFailedException>(() => Dialogs(() => SavePerson(), Answer(DialogResult.Yes),
+                Click("kryptonButtonOK", "wrong"), Answer(DialogResult.OK), Click("kryptonButtonReadOnly")));
+            Saw("Read-Only Mode", "Enter Password", "Wrong Password", "Enter Password");
+
+            PERSONNEL saved = null;
+            Dialogs(() => saved = SavePerson(), Answer(DialogResult.Yes), Click("kryptonButtonOK", "secret"));
+            Saw("Read-Only Mode", "Enter Password");
+            Assert.True(saved.PERSONNELID > 0);
+            Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+        }
+
+        [Fact]
+        public void RememberedPasswordLogsInWithoutAskingWhileItStillMatches()
+        {
+            TestDatabase.Fresh();
+            SetPasswordInRecoveryForm("secret");
+            AppSettings.Default.RememberPassword = true;
+            AppSettings.Default.ModifyHash = Encryption64.Encrypt("secret", "ENCRYPTION_KEY_PLACEHOLDER");
+            try
+            {
+                Start();
+                Saw();
+                Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+
+                SetPasswordInRecoveryForm("changed");
+                Start(Click("kryptonButtonReadOnly"));
+                Saw("Enter Password");
+                Assert.Equal(SecurityMode.ReadOnly, DatabaseSecurity.Mode);
+            }
+            finally
+            {
+                AppSettings.Default.RememberPassword = false;
+                AppSettings.Default.ModifyHash = string.Empty;
+            }
+        }
+
+        [Fact]
+        public void PasswordClearedThroughRecoveryFromThePromptGivesModifyAndIsLogged()
+        {
+            TestDatabase.Fresh();
+            SetPasswordInRecoveryForm("secret");
+            Start(Click("kryptonButtonRecovery"), Click("kryptonButtonSaveChanges"), Answer(DialogResult.OK), Click("kryptonButtonClose"));
+            Saw("Enter Password", "Emergency Password Recovery", "Password Changed", "Emergency Password Recovery");
+            Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+            Start();
+            Saw();
+            Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+
+            TelreRo.Common.BLL.SystemLog.LogMessage("Backup", "Latest entry");
+            using (EmergencyPasswordRecoveryForm form = new EmergencyPasswordRecoveryForm())
+            {
+                form.Show();
+                string[] log = null;
+                Dialogs(Find<Button>(form, "kryptonButtonViewLog").PerformClick, f =>
+                {
+                    log = Find<ListView>(f, "listViewLog").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + ": " + i.SubItems[2].Text).ToArray();
+                    f.Close();
+                });
+                Saw("System Log");
+                Assert.Equal(new[] { "Backup: Latest entry", "Emergency Recovery: Emergency Password Reset operation performed.",
+                    "Emergency Recovery: Emergency Password Reset operation performed." }, log);
+
+                // After an edit, answering "No" to "Save changes?" closes the form.
+                Find<TextBox>(form, "textBoxNewPassword").Text = "unsaved";
+                Dialogs(form.Close, Answer(DialogResult.No));
+                Saw("Save Changes?");
+                Assert.True(form.IsDisposed);
+            }
+        }
+    }
+}

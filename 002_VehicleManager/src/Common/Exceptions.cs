@@ -8,6 +8,14 @@ namespace TelreRo.Common
         {
         }
     }
+
+    /// <summary>A file attachment could not be read back because another program has it open.</summary>
+    public class FileInUseException : Exception
+    {
+        public FileInUseException(string message, Exception inner) : base(message, inner)
+        {
+        }
+    }
 }
 
 namespace TelreRo.Common.BLL

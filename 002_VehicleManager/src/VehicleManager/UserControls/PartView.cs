@@ -14,6 +14,7 @@ using TelreRo.VehicleMaintenance.BusinessLogic;
 using FirebirdSql.Data.FirebirdClient;
 using MyGeneration.dOOdads;
 using TelreRo.VehicleMaintenance.UserControls;
+using FileAttachments = TelreRo.VehicleMaintenance.UserControls.FileAttachments;
 using TelreRo.VehicleMaintenance.Interfaces;
 using Krypton.Toolkit;
 

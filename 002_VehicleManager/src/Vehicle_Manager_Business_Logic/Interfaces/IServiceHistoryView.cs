@@ -1,5 +1,6 @@
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.UserControls;
+using FileAttachments = TelreRo.VehicleMaintenance.UserControls.FileAttachments;
 using System;
 using System.Windows.Forms;
 using TelreRo.VehicleManager.BLL;

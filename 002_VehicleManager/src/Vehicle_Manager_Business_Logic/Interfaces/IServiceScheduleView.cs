@@ -1,6 +1,7 @@
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
 using TelreRo.VehicleMaintenance.UserControls;
+using FileAttachments = TelreRo.VehicleMaintenance.UserControls.FileAttachments;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -30,6 +30,7 @@ namespace VehicleManager.Presenters
             VENDOR.VendorUpdated += CurrentVendors_VendorUpdated;
             VEHICLEPART.PartLinkedToVehicle += VEHICLEPART_PartLinkedToVehicle;
             VEHICLEPART.PartUnlinkedFromVehicle += VEHICLEPART_PartUnlinkedFromVehicle;
+            Vehicle.VehicleRemoved += Vehicle_VehicleRemoved;
 
             // load the view based on the model
             if (Vehicle.SelectedVehicle == null)

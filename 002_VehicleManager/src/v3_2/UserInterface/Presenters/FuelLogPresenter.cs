@@ -7,6 +7,7 @@ using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.UserControls;
 using System.Data;
 using System.Globalization;
+using TelreRo.VehicleMaintenance;
 
 namespace VehicleManager.Presenters
 {

@@ -77,6 +77,7 @@ namespace TelreRo.VehicleManager.BLL
 
       while (CsvFile.ReadNextRecord())
       {
+        bool rowStarted = false;
         try
         {
           String servicedatestring = getStringValue("Service Date");
@@ -95,7 +96,7 @@ namespace TelreRo.VehicleManager.BLL
 
           // Check to see if this record already exists in the database
           Boolean recordIsNew = true;
-          if (updateMatchingRecords)
+          if (updateMatchingRecords && this.BusinessEntity.RowCount > 0)
           {            
             this.BusinessEntity.Rewind();
 
@@ -126,6 +127,7 @@ namespace TelreRo.VehicleManager.BLL
             ((SERVICE)BusinessEntity).VEHICLE_ID = vehicleidint;
             setDefaultValues();
           }
+          rowStarted = true;
 
           ((SERVICE)BusinessEntity).COMPLETIONDATE = servicedate;
           ((SERVICE)BusinessEntity).SERVICEITEM_ID = servicedescriptionid;
@@ -134,13 +136,15 @@ namespace TelreRo.VehicleManager.BLL
 
           // We default this to be the same as the completion odometer
           ((SERVICE)BusinessEntity).ODOMETERREADING = (float)odoreadingdecimal;
+          ((SERVICE)BusinessEntity).UpdateOdometerIfNeeded();
                               
           if (RecordImported != null)
               RecordImported(null, null);
           }
         catch (Exception ex)
         {
-          ((SERVICE)this.BusinessEntity).RejectRowChanges();
+          if (rowStarted)
+            ((SERVICE)this.BusinessEntity).RejectRowChanges();
           ExceptionLogger.Log(ex.Message, ImportErrorLog);
 
           if (RecordSkipped != null)

@@ -266,7 +266,7 @@ namespace TelreRo.VehicleManager.BLL
 			}
 			else
 			{
-				return decimal.MinusOne;
+				return decimal.Zero;
 			}
 		}
 
@@ -439,7 +439,7 @@ namespace TelreRo.VehicleManager.BLL
 
 		public BusinessEntityImporterBase()
 		{
-			
+			personnelList = null;
 		}
 
 		public static void ClearImportErrorLog()
@@ -470,6 +470,7 @@ namespace TelreRo.VehicleManager.BLL
 					switch (destField.FieldType)
 					{
 						case "PickList":
+							itemValue = itemValue.ToString().Trim();
 							if (itemValue.ToString().Length > destField.MaxFieldLength)
 							{
 								itemValue = itemValue.ToString().Remove(destField.MaxFieldLength);
@@ -487,7 +488,7 @@ namespace TelreRo.VehicleManager.BLL
 							destFieldName = destField.ForeignKey;
 							break;
 						case "DriverField":
-							itemValue = getPersonnelID(itemValue.ToString());
+							itemValue = getPersonnelID(itemValue.ToString().Trim());
 							destFieldName = destField.ForeignKey;
 							break;
 						case "PricePerUnitField":
@@ -539,6 +540,8 @@ namespace TelreRo.VehicleManager.BLL
 				{
 					itemValue = Regex.Replace(itemValue.ToString(), "[^.,0-9]", "");
 				}
+				if (itemValue is string && ((string)itemValue).Trim().Length == 0 && !destField.FieldType.Contains("System.String"))
+					continue;
 				businessEntity.SetColumn(destFieldName, itemValue);
 			}
 		}
@@ -999,6 +1002,7 @@ namespace TelreRo.VehicleManager.BLL
 			((FUELLOGForImport)BusinessEntity).LoadAll();
 			while (CsvFile.ReadNextRecord())
 			{
+				bool rowStarted = false;
 				try
 				{
 					string fillUpDate = getStringValue("Fill Up Date");
@@ -1019,7 +1023,7 @@ namespace TelreRo.VehicleManager.BLL
 					DateTime fillDate = getDate(fillUpDate);
 
 					bool createNewRecord = true;
-					if (updateMatchingRecords)
+					if (updateMatchingRecords && BusinessEntity.RowCount > 0)
 					{
 						((FUELLOGForImport)BusinessEntity).Rewind();
 						do
@@ -1046,6 +1050,7 @@ namespace TelreRo.VehicleManager.BLL
 						((FUELLOGForImport)BusinessEntity).VEHICLE_ID = vehicleID;
 						setDefaultValues();
 					}
+					rowStarted = true;
 					CopyCsvRowToBusinessEntity(BusinessEntity);
 					if (total == decimal.MinusOne && vol != decimal.MinusOne && ppg != decimal.MinusOne)
 					{
@@ -1057,7 +1062,8 @@ namespace TelreRo.VehicleManager.BLL
 				}
 				catch (Exception ex)
 				{
-					((FUELLOGForImport)BusinessEntity).RejectRowChanges();
+					if (rowStarted)
+						((FUELLOGForImport)BusinessEntity).RejectRowChanges();
 					ExceptionLogger.Log(ex.Message, BusinessEntityImporterBase.ImportErrorLog);
 					if (RecordSkipped != null) { RecordSkipped(null, null); }
 				}

@@ -24,6 +24,7 @@ namespace VehicleManager
             Application.SetCompatibleTextRenderingDefault(false);
 
             TelreRoDatabase.CreateLocalDatabaseIfMissing();
+            DatabaseSecurityPresenter.Initialize();
 
             Application.Run(CreateMainWindow());
         }

@@ -45,6 +45,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         public Expense(DataRow expenseDataRow)
         {
             this.expensedatarow = expenseDataRow;
+            if (expenseDataRow["QUANTITY"] != DBNull.Value)
+                originalQuantity = Convert.ToInt32(expenseDataRow["QUANTITY"]);
         }
 
         /// <summary>
@@ -151,6 +153,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                 {
                     case "Each":
                         return UnitOfMeasureType.Each;
+                    case "Units":
+                        return UnitOfMeasureType.Units;
+                    case "Gallons":
                     case "US Gallons":
                         return UnitOfMeasureType.Gallons;
                     case "UK Gallons":
@@ -240,9 +245,13 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                     part.ThrowErrorOnDuplicatePartNameAndNumber = false;
                     part.Save();
                 }
+                originalQuantity = Convert.ToInt32(Quantity);
             }
 
-            return ExpenseDataSet.Update(ToDataRow());
+            int result = ExpenseDataSet.Update(ToDataRow());
+            if (result != 0)
+                ExpenseId = result;
+            return result;
         }
         /// <summary>
         /// Remove

@@ -377,12 +377,14 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 			{
 				case "Volume":
 					defaultvolumeunit = this;
+					FuelEfficiencyCalculator.VolumeUnit = this;
 					break;
 				case "Odometer":
 					defaultodometerunit = this;
 					break;
 				case "Efficiency":
 					defaultefficiencyunit = this;
+					FuelEfficiencyCalculator.UpdateEfficiencyUnit(FuelEfficiencyCalculator.DistanceUnit, this);
 					break;
 				case "Currency":
 					defaultcurrencyunit = this;

@@ -95,7 +95,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 			DatabaseUtility dbUtility = new DatabaseUtility();
 
 			ListDictionary spParamDictionary = new ListDictionary();
-			if( updatedDataRow.RowState == DataRowState.Modified )
+			if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "EXPENSEID"))
 			{
 				spParamDictionary.Add(new FbParameter("@EXPENSEID",FbDbType.Integer),updatedDataRow["EXPENSEID"]);
 				spParamDictionary.Add(new FbParameter("@SERVICE_ID",FbDbType.Integer),updatedDataRow["SERVICE_ID"]);

@@ -87,7 +87,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 			DatabaseUtility dbUtility = new DatabaseUtility();
 
 			ListDictionary spParamDictionary = new ListDictionary();
-			if( updatedDataRow.RowState == DataRowState.Modified )
+			if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "FUELLOGID"))
 			{
 
                 spParamDictionary.Add(new FbParameter("@FuelLogID"  ,FbDbType.Integer             ),updatedDataRow["FuelLogID"]);

@@ -116,7 +116,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 			DatabaseUtility dbUtility = new DatabaseUtility();
 
 			ListDictionary spParamDictionary = new ListDictionary();
-			if( updatedDataRow.RowState == DataRowState.Modified )
+			if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "SERVICEID"))
 			{
 				spParamDictionary.Add(new FbParameter("@IN_SERVICEID",FbDbType.Integer),updatedDataRow["SERVICEID"]);
 				spParamDictionary.Add(new FbParameter("@IN_COMPLETIONDATE",FbDbType.Date),updatedDataRow["COMPLETIONDATE"]);

@@ -85,7 +85,11 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 					newr[column.ColumnName] = servicetemplatedatarow[column.ColumnName];
 				}
 			}
-			ServiceTemplateId =	ServiceTemplateDataSet.Update(ToDataRow());
+			int result = ServiceTemplateDataSet.Update(ToDataRow());
+			if (result != 0)
+			{
+				ServiceTemplateId = result;
+			}
 			return ServiceTemplateId;
 			
 		}

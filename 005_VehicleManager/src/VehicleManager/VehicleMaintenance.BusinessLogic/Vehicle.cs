@@ -280,9 +280,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         {
             get
             {
-                if (vehicleServiceSchedules == null)
-                    vehicleServiceSchedules = new ReminderCollection(true);
-                vehicleServiceSchedules.Filter = "VEHICLE_ID = " + this.VEHICLEID;
+                vehicleServiceSchedules = new ReminderCollection(true);
+                vehicleServiceSchedules.Filter = "VEHICLESTATUS = 1 AND VEHICLE_ID = " + this.VEHICLEID;
                 return vehicleServiceSchedules;
             }
         }

@@ -17,5 +17,12 @@ namespace TelreRo.VehicleMaintenance.DataAccess
             }
         }
 
+        // A row that carries the key of a stored record is updated, not inserted again.
+        protected static bool HasKey(DataRow row, string keyColumn)
+        {
+            int key;
+            return int.TryParse(row[keyColumn].ToString(), out key) && key > 0;
+        }
+
     }
 }

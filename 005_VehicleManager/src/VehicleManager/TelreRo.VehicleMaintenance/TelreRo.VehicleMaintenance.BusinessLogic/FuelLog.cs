@@ -58,7 +58,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         {
             if (vehicle == null) throw new ArgumentNullException("vehicle", "Cannot create fuel log from null vehicle.");
             fuellogdataset = new FuelLogDataSet(vehicle.VEHICLEID, "VEHICLEID");
-            fuellogdatarow = fuellogdataset.Tables[0].Rows[0];
+            fuellogdatarow = fuellogdataset.Tables[0].NewRow();
+            VehicleId = vehicle.VEHICLEID;
             beginodometer = BeginOdometer;
             addCarryOverColumns();
         }
@@ -501,6 +502,10 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
             {
                 fuellogdatarow.Table.Columns.Add(partialFillVolumeColumnName);
                 fuellogdatarow.Table.Columns[partialFillVolumeColumnName].DefaultValue = 0;
+            }
+            if (!fuellogdatarow.Table.Columns.Contains("PRICEUNIT"))
+            {
+                fuellogdatarow.Table.Columns.Add("PRICEUNIT");
             }
         }
 

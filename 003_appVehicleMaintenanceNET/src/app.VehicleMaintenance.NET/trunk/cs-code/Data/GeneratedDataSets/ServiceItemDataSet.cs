@@ -73,7 +73,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
             DatabaseUtility utility = new DatabaseUtility();
             ListDictionary parameters = new ListDictionary();
 
-            if (updatedDataRow.RowState == DataRowState.Modified )
+            if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "SERVICEITEMID"))
             {
                 // update the modified entry
                 parameters.Add(new FbParameter("@IN_SERVICEITEMID", FbDbType.Integer), updatedDataRow["SERVICEITEMID"]);

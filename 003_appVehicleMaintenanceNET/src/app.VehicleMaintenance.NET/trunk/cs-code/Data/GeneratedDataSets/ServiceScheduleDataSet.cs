@@ -17,7 +17,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
                 string queryExpression = "SERVICESCHEDULES";
 
                 DatabaseUtility businessEntityObject = new DatabaseUtility();
-                businessEntityObject.Select(queryExpression);
+                businessEntityObject.SelectFromStoredProcedure(queryExpression, new ListDictionary());
 
                 if (businessEntityObject.DefaultView.Table != null)
                 {
@@ -106,7 +106,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
             DatabaseUtility utility = new DatabaseUtility();
             ListDictionary parameters = new ListDictionary();
 
-            if (updatedDataRow.RowState == DataRowState.Modified)
+            if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "SERVICESCHEDULEID"))
             {
                 // update the modified entry
                 parameters.Add(new FbParameter("@IN_SERVICESCHEDULEID", FbDbType.Integer), updatedDataRow["SERVICESCHEDULEID"]);

@@ -72,7 +72,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
             DatabaseUtility utility = new DatabaseUtility();
             ListDictionary parameters = new ListDictionary();
 
-            if (updatedDataRow.RowState == DataRowState.Modified )
+            if (updatedDataRow.RowState == DataRowState.Modified || HasKey(updatedDataRow, "SERVICETEMPLATEITEMID"))
             {
                 // update the modified entry
                 parameters.Add(new FbParameter("@IN_SERVICETEMPLATEITEMID", FbDbType.Integer), updatedDataRow["SERVICETEMPLATEITEMID"]);

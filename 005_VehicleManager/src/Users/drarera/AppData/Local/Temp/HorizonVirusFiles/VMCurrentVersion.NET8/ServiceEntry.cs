@@ -208,6 +208,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		{
 			get
 			{
+				if (serviceentrydatarow["TOTAL"].ToString().Length > 0)
+					return Convert.ToSingle(serviceentrydatarow["TOTAL"].ToString(), CultureInfo.CurrentCulture);
 				return Convert.ToSingle(Expenses.Total);
 			}
 			set

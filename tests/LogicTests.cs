@@ -88,7 +88,6 @@ namespace VehicleManager.Tests
         public void FuelEfficiencyOfAVehicleFuelLogInEachEfficiencyUnit()
         {
             TestDatabase.Fresh();
-            UnitOfMeasure.InitializeDefaultUnits(new UnitOfMeasureCollection(true));
             Vehicle vehicle = NewVehicle(0f);
             AddFuelLog(vehicle, 1000f, 1200f, float.NaN, 20f);
             AddFuelLog(vehicle, 1200f, 1400f, float.NaN, 30f);
@@ -344,7 +343,6 @@ namespace VehicleManager.Tests
         public void UnitsOfMeasureHaveOneDefaultPerTypeAndSetAsDefaultChangesIt()
         {
             TestDatabase.Fresh();
-            UnitOfMeasure.InitializeDefaultUnits(new UnitOfMeasureCollection(true));
             Assert.Equal("Miles", UnitOfMeasure.DefaultOdometerUnit.Description);
             Assert.Equal("US Gallons", UnitOfMeasure.DefaultVolumeUnit.Description);
             Assert.Equal("Miles Per US Gallon", UnitOfMeasure.DefaultEfficiencyUnit.Description);

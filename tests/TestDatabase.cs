@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using TelreRo.Common;
 using TelreRo.Common.DAL;
+using TelreRo.VehicleMaintenance;
+using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleManager.BLL;
 using Xunit;
 
@@ -31,6 +33,10 @@ namespace VehicleManager.Tests
             File.Copy(template, file);
             AppSettings.Default.LocalDatabase = file;
             DatabaseSecurity.Initialize();
+            UnitOfMeasure.InitializeDefaultUnits(new UnitOfMeasureCollection(true));
+            FuelEfficiencyCalculator.VolumeUnit = UnitOfMeasure.DefaultVolumeUnit;
+            FuelEfficiencyCalculator.DistanceUnit = UnitOfMeasure.DefaultOdometerUnit;
+            FuelEfficiencyCalculator.EfficiencyUnit = UnitOfMeasure.DefaultEfficiencyUnit;
             return file;
         }
     }

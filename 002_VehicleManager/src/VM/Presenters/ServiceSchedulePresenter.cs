@@ -435,7 +435,7 @@ namespace VehicleManager.Presenters
             if (!ViewManager.VehicleView.HasVehiclesLoaded)
             {
                 ViewManager.VehicleView.ServiceScheduleView.DataEntryView.ClearListViewEntries();
-                ViewManager.VehicleView.ServiceHistoryView.DataEntryView.UpdateRecordCount();
+                ViewManager.VehicleView.ServiceScheduleView.DataEntryView.UpdateRecordCount();
             }
         }
 

@@ -444,11 +444,6 @@ namespace VehicleManager.Presenters
                         ServiceSchedulePresenter.loadViewFromModel(null, null);
                     }
 
-                    if (newForm.IsScheduled)
-                    {
-                        ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.AddNew();
-                    }
-
                     return item;
                 }
                 else

@@ -1151,6 +1151,8 @@ namespace TelreRo.VehicleMaintenance.UserControls
 					return;
 				}
           lvServiceEntries.Items.RemoveByKey(ServiceLogEntryID.ToString());
+				if (lvServiceEntries.SelectedItems.Count > 0)
+					return;
 				if (itemindex < lvServiceEntries.Items.Count)
 					lvServiceEntries.Items[itemindex].Selected = true;
 				else if (lvServiceEntries.Items.Count > 0)

@@ -1113,6 +1113,8 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
                 return;
 
             lvServiceScheduleEntries.Items.RemoveByKey(ServiceScheduleID.ToString());
+            if (lvServiceScheduleEntries.SelectedItems.Count > 0)
+                return;
 
             if (index < lvServiceScheduleEntries.Items.Count)
                 lvServiceScheduleEntries.Items[index].Selected = true;
@@ -1841,8 +1843,11 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
             {
                 do
                 {
+                    if (ServiceScheduleEntries.SERVICESCHEDULEID == SelectedServiceScheduleID)
+                    {
                     VehicleView.ServiceScheduleView.NextDueDate = ServiceScheduleEntries.NEXTDUEDATE;
                     VehicleView.ServiceScheduleView.NextDueOdometer = ServiceScheduleEntries.NEXTDUEODOMETER;
+                    }
                     UpdateServiceSchedule(ServiceScheduleEntries);
                 }
                 while (ServiceScheduleEntries.MoveNext());

@@ -77,6 +77,15 @@ namespace VehicleManager.Presenters
             }
             if (ViewManager.ServiceTemplatesView.DataEntryView.Mode == DataEntryMode.New)
             {
+                ServiceTemplateItem item = new ServiceTemplateItem();
+                item.ServiceTemplateId = ViewManager.ServiceTemplatesView.ServiceTemplateId;
+                item.ServiceItemId = ViewManager.ServiceTemplatesView.ServiceItemId;
+                item.FrequencyOdometer = ViewManager.ServiceTemplatesView.FrequencyOdometer;
+                item.FrequencyTime = ViewManager.ServiceTemplatesView.FrequencyTime;
+                item.OdometerReminderFrequency = ViewManager.ServiceTemplatesView.ReminderFrequencyOdometer;
+                item.CalendarReminderFrequency = ViewManager.ServiceTemplatesView.ReminderFrequencyTime;
+                item.Update();
+                ViewManager.ServiceTemplatesView.UpdateServiceTemplateItem(item);
             }
         }
     }

@@ -51,10 +51,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         public ServiceItemsViewControl()
         {
             InitializeComponent();
-            if (System.Windows.Forms.Application.ExecutablePath.Contains("VM"))
-            {
-                initialize();
-            }
+            initialize();
         }
 
         private void initialize()
@@ -610,7 +607,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             lvServiceItems.SelectedItems.Clear();
             lvServiceItems.Focus();
-            lvServiceItems.Items[0].Selected = true;
+            lvServiceItems.Items[index].Selected = true;
         }
 
         public void selectServiceItemEntryInListView(int serviceItemId)
@@ -744,6 +741,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public void ClearServiceItemEntries()
         {
+            txtDescription.Text = string.Empty;
+            cboType.SelectedIndex = -1;
+            DisplayScheduleSettings = true;
+            ServiceDueSchedule = new TelreRo.VehicleMaintenance.BusinessLogic.Schedule.ServiceDueFrequency();
+            ReminderFrequency = new TelreRo.VehicleMaintenance.BusinessLogic.Schedule.ReminderFrequency();
+            ReminderFrequencyOdometer = "500";
         }
 
         public void selectServiceItemInListView(TelreRo.VehicleMaintenance.BusinessLogic.ServiceEntry serviceEntry)
@@ -787,12 +790,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 {
                     if (selectedserviceitem == null)
                         this.selectedserviceitem = new TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem(Convert.ToInt32(lvServiceItems.Items[0].Text, System.Globalization.CultureInfo.InvariantCulture));
-                    if (lvServiceItems.SelectedItems[0].Index == selectedindex)
+                    if (lvServiceItems.SelectedItems[0].Text == selectedserviceitem.ServiceItemId.ToString(System.Globalization.CultureInfo.InvariantCulture))
                         return selectedserviceitem;
                     else
                     {
                         selectedindex = lvServiceItems.SelectedItems[0].Index;
-                        return new TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem(Convert.ToInt32(lvServiceItems.SelectedItems[0].Text, System.Globalization.CultureInfo.InvariantCulture));
+                        return selectedserviceitem = new TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem(Convert.ToInt32(lvServiceItems.SelectedItems[0].Text, System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
 

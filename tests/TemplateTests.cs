@@ -1,0 +1,191 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TelreRo.VehicleMaintenance.BusinessLogic;
+using TelreRo.VehicleMaintenance.UserControls;
+using TelreRo.VehicleManager.BLL;
+using VehicleManager.Presenters;
+using VehicleManager.Views;
+using Xunit;
+
+namespace VehicleManager.Tests
+{
+    public class TemplateTests
+    {
+        private static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true)[0];
+
+        private static void Click(Control view, string toolBar, string button)
+        {
+            Find<ToolStrip>(view, toolBar).Items[button].PerformClick();
+            Application.RaiseIdle(EventArgs.Empty);
+        }
+
+        /// <summary>Runs the action and closes the message box it shows; returns the box's caption.</summary>
+        private static string AnswerMessageBox(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
+                    {
+                        caption = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
+        private static ServiceItem NewServiceItem(string description)
+        {
+            ServiceItem item = new ServiceItem();
+            item.Description = description;
+            item.FrequencyTime = "Every 3 Months";
+            item.FrequencyOdometer = "3000";
+            item.Update();
+            return item;
+        }
+
+        private static Form Host(Control view)
+        {
+            Form host = new Form();
+            host.Controls.Add(view);
+            host.Show();
+            return host;
+        }
+
+        [Fact]
+        public void ServiceItemAddedAndEditedOnTheMasterScreenIsInTheSharedList()
+        {
+            TestDatabase.Fresh();
+            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
+            ServiceItemsViewControl view = new ServiceItemsViewControl();
+            using (Host(view))
+            {
+                new MasterServiceItemPresenter(view);
+
+                Click(view, "toolBarServiceItems", "toolBarButtonNew");
+                Find<TextBox>(view, "txtDescription").Text = "Brake Inspection";
+                view.ServiceType = "Inspection";
+                Click(view, "toolBarServiceItems", "toolBarButtonSave");
+
+                ServiceItem added = ApplicationModel.CurrentServiceItems.Cast<ServiceItem>().Single();
+                Assert.Equal("Brake Inspection", added.Description);
+                Assert.Equal("Inspection", added.ServiceType);
+                Assert.Equal("Every 6 Months", added.FrequencyTime);
+                Assert.Equal("1000", added.FrequencyOdometer);
+                Assert.Equal(DataEntryMode.EditOne, view.Mode);
+
+                view.Description = "Brake Service";
+                Click(view, "toolBarServiceItems", "toolBarButtonSave");
+
+                ServiceItem stored = new ServiceItemCollection(true).Cast<ServiceItem>().Single();
+                Assert.Equal("Brake Service", stored.Description);
+                Assert.Equal("Brake Service", ApplicationModel.CurrentServiceItems[0].Description);
+            }
+        }
+
+        [Fact]
+        public void ServiceItemInUseIsNotDeleted()
+        {
+            TestDatabase.Fresh();
+            ServiceItem logged = NewServiceItem("Oil Change");
+            ServiceItem templated = NewServiceItem("Tire Rotation");
+            ServiceItem unused = NewServiceItem("Wash");
+            Vehicle vehicle = new Vehicle();
+            vehicle.Save();
+            SERVICE service = new SERVICE();
+            service.AddNew();
+            service.SERVICEITEM_ID = logged.ServiceItemId;
+            service.VEHICLE_ID = vehicle.VEHICLEID;
+            service.COMPLETIONDATE = DateTime.Today;
+            service.Save();
+            ServiceTemplate template = new ServiceTemplate();
+            template.TemplateName = "Fleet";
+            template.Update();
+            ServiceTemplateItem templateItem = new ServiceTemplateItem();
+            templateItem.ServiceTemplateId = template.ServiceTemplateId;
+            templateItem.ServiceItemId = templated.ServiceItemId;
+            templateItem.Update();
+
+            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
+            ServiceItemsViewControl view = new ServiceItemsViewControl();
+            using (Host(view))
+            {
+                new MasterServiceItemPresenter(view);
+                foreach (ServiceItem item in new[] { logged, templated, unused })
+                {
+                    view.SelectEntryById(item.ServiceItemId);
+                    Application.RaiseIdle(EventArgs.Empty);
+                    string caption = AnswerMessageBox(() => Click(view, "toolBarServiceItems", "toolBarButtonDelete"));
+                    Assert.Equal(item == unused ? null : "Service Item In Use", caption);
+                }
+            }
+
+            Assert.Equal(new[] { "Oil Change", "Tire Rotation" },
+                new ServiceItemCollection(true).Cast<ServiceItem>().Select(item => item.Description));
+            Assert.Equal(new[] { "Oil Change", "Tire Rotation" },
+                ApplicationModel.CurrentServiceItems.Cast<ServiceItem>().Select(item => item.Description));
+        }
+
+        [Fact]
+        public void TemplateItemAddedAndEditedOnTheTemplatesScreenMakesTheVehicleSchedule()
+        {
+            TestDatabase.Fresh();
+            ServiceItem oilChange = NewServiceItem("Oil Change");
+            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
+            Vehicle vehicle = new Vehicle();
+            vehicle.Save();
+            SERVICE service = new SERVICE();
+            service.AddNew();
+            service.SERVICEITEM_ID = oilChange.ServiceItemId;
+            service.VEHICLE_ID = vehicle.VEHICLEID;
+            service.COMPLETIONDATE = new DateTime(2024, 1, 15);
+            service.COMPLETIONODOMETERREADING = 10000f;
+            service.Save();
+
+            ServiceTemplatesView view = new ServiceTemplatesView();
+            ViewManager.ServiceTemplatesView = view;
+            using (Host(view))
+            {
+                new ServiceTemplatePresenter();
+                Find<TextBox>(view, "txtTemplateName").Text = "Light Trucks";
+                Find<Button>(view, "btnNewTemplate").PerformClick();
+
+                Click(view, "toolBarServiceTemplateItems", "toolBarButtonNew");
+                Find<ComboBox>(view, "cboServiceItem").SelectedIndex = 0;
+                view.CalendarPeriod = 4;
+                view.CalendarFrequencyUnit = "Months";
+                view.FrequencyOdometer = "5000";
+                Click(view, "toolBarServiceTemplateItems", "toolBarButtonSave");
+                Assert.Equal(DataEntryMode.EditOne, view.Mode);
+
+                view.CalendarPeriod = 2;
+                view.CalendarReminderPeriod = 3;
+                Click(view, "toolBarServiceTemplateItems", "toolBarButtonSave");
+            }
+
+            ServiceTemplate template = new ServiceTemplateCollection(true)[0];
+            Assert.Equal("Light Trucks", template.TemplateName);
+            ServiceTemplateItem item = template.ServiceTemplateItems.Cast<ServiceTemplateItem>().Single();
+            Assert.Equal(oilChange.ServiceItemId, item.ServiceItemId);
+            Assert.Equal("Every 2 Months", item.FrequencyTime);
+            Assert.Equal("3 Weeks Before Due", item.CalendarReminderFrequency);
+
+            template.ApplyTo(vehicle);
+            SERVICESCHEDULE schedule = new SERVICESCHEDULE();
+            schedule.LoadAll();
+            Assert.Equal(1, schedule.RowCount);
+            Assert.Equal(vehicle.VEHICLEID, schedule.VEHICLE_ID);
+            Assert.Equal("Every 2 Months", schedule.CALENDARFREQUENCY);
+            Assert.Equal(new DateTime(2024, 3, 15), schedule.NEXTDUEDATE);
+            Assert.Equal(15000, schedule.NEXTDUEODOMETER);
+            Assert.Equal(new DateTime(2024, 2, 23), schedule.NEXTREMINDERDATE);
+            Assert.Equal(14500, schedule.NEXTREMINDERODOMETER);
+        }
+    }
+}

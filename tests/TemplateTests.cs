@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.UserControls;
@@ -14,9 +15,12 @@ namespace VehicleManager.Tests
     {
         private static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true)[0];
 
+        // Mono's PerformClick raises only the item's Click, not the strip's ItemClicked that the views handle (a real click does).
         private static void Click(Control view, string toolBar, string button)
         {
-            Find<ToolStrip>(view, toolBar).Items[button].PerformClick();
+            ToolStrip strip = Find<ToolStrip>(view, toolBar);
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[button]) });
             Application.RaiseIdle(EventArgs.Empty);
         }
 
@@ -69,7 +73,7 @@ namespace VehicleManager.Tests
                 new MasterServiceItemPresenter(view);
 
                 Click(view, "toolBarServiceItems", "toolBarButtonNew");
-                Find<TextBox>(view, "txtDescription").Text = "Brake Inspection";
+                view.Description = "Brake Inspection";
                 view.ServiceType = "Inspection";
                 Click(view, "toolBarServiceItems", "toolBarButtonSave");
 
@@ -90,19 +94,21 @@ namespace VehicleManager.Tests
         }
 
         [Fact]
-        public void ServiceItemInUseIsNotDeleted()
+        public void OnlyAServiceItemThatNothingUsesIsDeleted()
         {
             TestDatabase.Fresh();
             ServiceItem logged = NewServiceItem("Oil Change");
             ServiceItem templated = NewServiceItem("Tire Rotation");
-            ServiceItem unused = NewServiceItem("Wash");
+            ServiceItem unused = NewServiceItem("Air Filter");
             Vehicle vehicle = new Vehicle();
+            vehicle.ODOMETERREADING = 12000f;
             vehicle.Save();
             SERVICE service = new SERVICE();
             service.AddNew();
             service.SERVICEITEM_ID = logged.ServiceItemId;
             service.VEHICLE_ID = vehicle.VEHICLEID;
             service.COMPLETIONDATE = DateTime.Today;
+            service.ODOMETERREADING = 0f;
             service.Save();
             ServiceTemplate template = new ServiceTemplate();
             template.TemplateName = "Fleet";
@@ -117,10 +123,12 @@ namespace VehicleManager.Tests
             using (Host(view))
             {
                 new MasterServiceItemPresenter(view);
-                foreach (ServiceItem item in new[] { logged, templated, unused })
+                // in list order: after a delete the next item moves into the selected row and must be the one shown
+                foreach (ServiceItem item in new[] { unused, logged, templated })
                 {
                     view.SelectEntryById(item.ServiceItemId);
                     Application.RaiseIdle(EventArgs.Empty);
+                    Assert.Equal(item.Description, view.Description);
                     string caption = AnswerMessageBox(() => Click(view, "toolBarServiceItems", "toolBarButtonDelete"));
                     Assert.Equal(item == unused ? null : "Service Item In Use", caption);
                 }
@@ -139,13 +147,14 @@ namespace VehicleManager.Tests
             ServiceItem oilChange = NewServiceItem("Oil Change");
             ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
             Vehicle vehicle = new Vehicle();
+            vehicle.ODOMETERREADING = 12000f;
             vehicle.Save();
             SERVICE service = new SERVICE();
             service.AddNew();
             service.SERVICEITEM_ID = oilChange.ServiceItemId;
             service.VEHICLE_ID = vehicle.VEHICLEID;
             service.COMPLETIONDATE = new DateTime(2024, 1, 15);
-            service.COMPLETIONODOMETERREADING = 10000f;
+            service.ODOMETERREADING = service.COMPLETIONODOMETERREADING = 10000f;
             service.Save();
 
             ServiceTemplatesView view = new ServiceTemplatesView();

@@ -743,7 +743,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             txtDescription.Text = string.Empty;
             cboType.SelectedIndex = -1;
-            DisplayScheduleSettings = true;
             ServiceDueSchedule = new TelreRo.VehicleMaintenance.BusinessLogic.Schedule.ServiceDueFrequency();
             ReminderFrequency = new TelreRo.VehicleMaintenance.BusinessLogic.Schedule.ReminderFrequency();
             ReminderFrequencyOdometer = "500";

@@ -31,6 +31,12 @@ namespace VehicleManager.Forms
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.serviceItemsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.serviceTemplatesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehiclesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -59,6 +65,9 @@ namespace VehicleManager.Forms
             // fileToolStripMenuItem
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.importToolStripMenuItem,
+            this.exportToolStripMenuItem,
+            this.fileSeparator,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
@@ -69,10 +78,43 @@ namespace VehicleManager.Forms
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
+            // importToolStripMenuItem
+            // 
+            this.importToolStripMenuItem.Name = "importToolStripMenuItem";
+            this.importToolStripMenuItem.Text = "&Import...";
+            this.importToolStripMenuItem.Click += new System.EventHandler(this.importToolStripMenuItem_Click);
+            // 
+            // exportToolStripMenuItem
+            // 
+            this.exportToolStripMenuItem.Name = "exportToolStripMenuItem";
+            this.exportToolStripMenuItem.Text = "&Export...";
+            this.exportToolStripMenuItem.Click += new System.EventHandler(this.exportToolStripMenuItem_Click);
+            // 
+            // serviceItemsToolStripMenuItem
+            // 
+            this.serviceItemsToolStripMenuItem.Name = "serviceItemsToolStripMenuItem";
+            this.serviceItemsToolStripMenuItem.Text = "&Master Service Items";
+            this.serviceItemsToolStripMenuItem.Click += new System.EventHandler(this.serviceItemsToolStripMenuItem_Click);
+            // 
+            // serviceTemplatesToolStripMenuItem
+            // 
+            this.serviceTemplatesToolStripMenuItem.Name = "serviceTemplatesToolStripMenuItem";
+            this.serviceTemplatesToolStripMenuItem.Text = "Service &Templates";
+            this.serviceTemplatesToolStripMenuItem.Click += new System.EventHandler(this.serviceTemplatesToolStripMenuItem_Click);
+            // 
+            // reportsToolStripMenuItem
+            // 
+            this.reportsToolStripMenuItem.Name = "reportsToolStripMenuItem";
+            this.reportsToolStripMenuItem.Text = "&Reports";
+            this.reportsToolStripMenuItem.Click += new System.EventHandler(this.reportsToolStripMenuItem_Click);
+            // 
             // viewToolStripMenuItem
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.vehiclesToolStripMenuItem,
+            this.serviceItemsToolStripMenuItem,
+            this.serviceTemplatesToolStripMenuItem,
+            this.reportsToolStripMenuItem,
             this.optionsToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Text = "&View";
@@ -178,6 +220,12 @@ namespace VehicleManager.Forms
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vehiclesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem serviceItemsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem serviceTemplatesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator fileSeparator;
         private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.Label lblSubHeader;
         private System.Windows.Forms.Label lblTitle;

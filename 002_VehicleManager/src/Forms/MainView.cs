@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 using TelreRo.Common;
+using TelreRo.VehicleMaintenance;
+using TelreRo.VehicleMaintenance.UserControls;
+using VehicleManager.Views;
 
 namespace VehicleManager.Forms
 {
@@ -17,12 +20,16 @@ namespace VehicleManager.Forms
 
             ViewManager.VehicleView = new VehicleView();
             ViewManager.OptionsView = new VehicleManager.UserControls.OptionsView();
+            ViewManager.ServiceTemplatesView = new ServiceTemplatesView();
+            this.ServiceItemsView = new ServiceItemsViewControl();
             this.showScreen(ViewManager.VehicleView, "Vehicles");
         }
 
         #endregion
 
         #region Public members
+
+        public ServiceItemsViewControl ServiceItemsView { get; private set; }
 
         public string MainViewSubHeaderLabelText
         {
@@ -79,9 +86,44 @@ namespace VehicleManager.Forms
             this.showScreen(ViewManager.VehicleView, "Vehicles");
         }
 
+        private void serviceItemsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(this.ServiceItemsView, "Master Service Items");
+        }
+
+        private void serviceTemplatesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen((Control)ViewManager.ServiceTemplatesView, "Service Templates");
+        }
+
+        private void reportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.reportView == null)
+            {
+                this.reportView = new ReportView();
+            }
+            this.showScreen(this.reportView, "Reports");
+        }
+
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.showScreen(ViewManager.OptionsView, "Options");
+        }
+
+        private void importToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (ImportDataForm form = new ImportDataForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void exportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (ExportDataForm form = new ExportDataForm())
+            {
+                form.ShowDialog(this);
+            }
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -90,5 +132,7 @@ namespace VehicleManager.Forms
         }
 
         #endregion
+
+        private ReportView reportView;
     }
 }

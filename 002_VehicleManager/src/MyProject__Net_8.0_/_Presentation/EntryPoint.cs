@@ -43,6 +43,8 @@ namespace VehicleManager
             new ServiceSchedulePresenter();
             new ServiceHistoryPresenter();
             new FuelLogPresenter();
+            new ServiceTemplatePresenter();
+            new MasterServiceItemPresenter(mainView.ServiceItemsView);
             return mainView;
         }
 

@@ -36,6 +36,7 @@ namespace VehicleManager.Forms
             this.serviceItemsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serviceTemplatesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.remindersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehiclesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -108,6 +109,12 @@ namespace VehicleManager.Forms
             this.reportsToolStripMenuItem.Text = "&Reports";
             this.reportsToolStripMenuItem.Click += new System.EventHandler(this.reportsToolStripMenuItem_Click);
             // 
+            // remindersToolStripMenuItem
+            // 
+            this.remindersToolStripMenuItem.Name = "remindersToolStripMenuItem";
+            this.remindersToolStripMenuItem.Text = "Re&minders";
+            this.remindersToolStripMenuItem.Click += new System.EventHandler(this.remindersToolStripMenuItem_Click);
+            // 
             // viewToolStripMenuItem
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -115,6 +122,7 @@ namespace VehicleManager.Forms
             this.serviceItemsToolStripMenuItem,
             this.serviceTemplatesToolStripMenuItem,
             this.reportsToolStripMenuItem,
+            this.remindersToolStripMenuItem,
             this.optionsToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Text = "&View";
@@ -198,8 +206,9 @@ namespace VehicleManager.Forms
             this.Controls.Add(this.statusStrip);
             this.MainMenuStrip = this.menuStrip;
             this.Name = "MainView";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Vehicle Manager";
+            this.Shown += new System.EventHandler(this.MainView_Shown);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainView_FormClosing);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
@@ -225,6 +234,7 @@ namespace VehicleManager.Forms
         private System.Windows.Forms.ToolStripMenuItem serviceItemsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem serviceTemplatesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem remindersToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator fileSeparator;
         private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.Label lblSubHeader;

@@ -17,6 +17,9 @@ namespace VehicleManager.Forms
         {
             this.InitializeComponent();
             this.lblTitle.ForeColor = AppSettings.Default.HeaderColor;
+            this.Location = AppSettings.Default.MainWindowLocation;
+            this.Size = AppSettings.Default.MainWindowSize;
+            this.WindowState = AppSettings.Default.MainWindowState == FormWindowState.Minimized ? FormWindowState.Normal : AppSettings.Default.MainWindowState;
 
             ViewManager.VehicleView = new VehicleView();
             ViewManager.OptionsView = new VehicleManager.UserControls.OptionsView();
@@ -73,12 +76,25 @@ namespace VehicleManager.Forms
             this.lblTitle.Text = title;
         }
 
+        private void MainView_Shown(object sender, EventArgs e)
+        {
+            if (AppSettings.Default.OpenRemindersOnStartup)
+            {
+                new RemindersView().Show(this);
+            }
+        }
+
         private void MainView_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (MainFormClosing != null)
             {
                 MainFormClosing(this, EventArgs.Empty);
             }
+
+            AppSettings.Default.MainWindowState = this.WindowState;
+            AppSettings.Default.MainWindowLocation = this.RestoreBounds.Location;
+            AppSettings.Default.MainWindowSize = this.RestoreBounds.Size;
+            AppSettings.Default.Save();
         }
 
         private void vehiclesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -103,6 +119,11 @@ namespace VehicleManager.Forms
                 this.reportView = new ReportView();
             }
             this.showScreen(this.reportView, "Reports");
+        }
+
+        private void remindersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new RemindersView().Show(this);
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,9 +1,11 @@
 using System;
 using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
 using TelreRo.Common;
 using TelreRo.Common.DAL;
 using TelreRo.Common.Forms;
 using TelreRo.VehicleMaintenance.BusinessLogic;
+using TelreRo.VehicleMaintenance.BusinessLogic.DataUpdates;
 using TelreRo.VehicleManager.BLL;
 using VehicleManager.Forms;
 using VehicleManager.Presenters;
@@ -17,16 +19,48 @@ namespace VehicleManager
         /// </summary>
         public const int TrialEntryLimit = 25;
 
+        /// <summary>
+        /// The database version that this program's code expects (the version the shipped schema script creates).
+        /// </summary>
+        public const int SchemaVersion = 50;
+
         [STAThread]
         public static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            if (AppSettings.Default.UpgradeSettings)
+            {
+                AppSettings.Default.Upgrade();
+                AppSettings.Default.UpgradeSettings = false;
+                AppSettings.Default.Save();
+            }
+
             TelreRoDatabase.CreateLocalDatabaseIfMissing();
+            UpdateDatabase();
             DatabaseSecurityPresenter.Initialize();
 
             Application.Run(CreateMainWindow());
+        }
+
+        /// <summary>
+        /// Brings the data of a database made by an older version up to this program's version, and records it.
+        /// </summary>
+        public static void UpdateDatabase()
+        {
+            int originalSchemaVersion = DirectDatabaseAccess.SchemaVersion;
+            if (originalSchemaVersion < SchemaVersion)
+            {
+                DataUpdateManager.ApplyRequiredPreDDLUpdates();
+                DataUpdateManager.ApplyRequiredPostDDLUpdates(originalSchemaVersion);
+                using (FbConnection connection = new FbConnection(TelreRoDatabase.ConnectionString))
+                {
+                    connection.Open();
+                    new FbCommand("INSERT INTO SCHEMAVERSION (SCHEMAVERSION) VALUES (" + SchemaVersion + ")", connection).ExecuteNonQuery();
+                }
+            }
+            DirectDatabaseAccess.SetIndexStatisticsIfNeeded();
         }
 
         /// <summary>

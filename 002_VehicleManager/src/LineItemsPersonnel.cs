@@ -30,6 +30,8 @@ namespace VehicleManager.Presenters
             DataEntryView_SelectedGridRowChanged(null, null);
 
             DataEntryView.SaveEntry += UpdateModel;
+            DataEntryView.NewEntry -= DataEntryView_NewEntry;
+            DataEntryView.NewEntry += Personnelview_NewEntry;
             DataEntryView.DeleteEntry += this.Personnelview_DeleteEntry;
             DataEntryView.EntryGridView.Sorted += KzDataGridView_Sorted;
             DataEntryView.SelectedGridRowChanged += this.DataEntryView_SelectedGridRowChanged;

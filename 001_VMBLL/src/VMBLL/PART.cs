@@ -207,7 +207,7 @@ namespace TelreRo.VehicleManager.BLL
 
             string strToCompare = " (" + PartID + ")";
             if (PartName.EndsWith(strToCompare))
-                dt.Rows[0]["PARTNAME"] = PartName.Substring(0, PartName.IndexOf(strToCompare));
+                dt.Rows[0]["PARTNAME"] = DefaultView.Table.Select("PARTID = " + PartID)[0]["PARTNAME"] = PartName.Substring(0, PartName.IndexOf(strToCompare));
 
         }
         private void CheckForDuplicatePartNameAndNumber(DataTable dt)

@@ -278,6 +278,13 @@ namespace TelreRo.Common
         }
 
         [UserScopedSetting, DefaultSettingValue("")]
+        public string SortExpressionVehicleParts
+        {
+            get { return (string)this["SortExpressionVehicleParts"]; }
+            set { this["SortExpressionVehicleParts"] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("")]
         public string SortExpressionPersonnel
         {
             get { return (string)this["SortExpressionPersonnel"]; }

@@ -889,11 +889,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 try
                 {
                     // an invalid sort expression in the user settings is reset
-                    parts.Sort = AppSettings.Default.SortExpressionParts;
+                    parts.Sort = AppSettings.Default.SortExpressionVehicleParts;
                 }
                 catch
                 {
-                    AppSettings.Default.SortExpressionParts = string.Empty;
+                    AppSettings.Default.SortExpressionVehicleParts = string.Empty;
                 }
                 bindingSource = new BindingSource(parts, "DefaultView");
                 // used to avoid changing the Binding state when clicking the New button.
@@ -1124,7 +1124,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             if (VehiclePartView.parts != null)
             {
-                AppSettings.Default.SortExpressionParts = VehiclePartView.parts.Sort;
+                AppSettings.Default.SortExpressionVehicleParts = VehiclePartView.parts.Sort;
             }
         }
 

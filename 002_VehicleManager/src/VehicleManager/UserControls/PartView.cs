@@ -209,12 +209,12 @@ namespace VehicleManager.UserControls {
             txtNotes.DataBindings.Clear();
             cboPartType.DataBindings.Clear();
             
-            txtDescription.DataBindings.Add("text", GridViewBindingSource, "PARTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtManufacturer.DataBindings.Add("text", GridViewBindingSource, "MANUFACTURER", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtNumber.DataBindings.Add("text", GridViewBindingSource, "PARTNUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
-            KZNumericUpDownPrice.DataBindings.Add("value", GridViewBindingSource, "PRICE", true, DataSourceUpdateMode.OnPropertyChanged);
-            numericUpDownQuantity.DataBindings.Add("value", GridViewBindingSource, "QUANTITY", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtNotes.DataBindings.Add("text", GridViewBindingSource, "NOTES", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtDescription.DataBindings.Add("Text", GridViewBindingSource, "PARTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtManufacturer.DataBindings.Add("Text", GridViewBindingSource, "MANUFACTURER", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtNumber.DataBindings.Add("Text", GridViewBindingSource, "PARTNUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
+            KZNumericUpDownPrice.DataBindings.Add("Value", GridViewBindingSource, "PRICE", true, DataSourceUpdateMode.OnPropertyChanged);
+            numericUpDownQuantity.DataBindings.Add("Value", GridViewBindingSource, "QUANTITY", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtNotes.DataBindings.Add("Text", GridViewBindingSource, "NOTES", true, DataSourceUpdateMode.OnPropertyChanged);
             cboPartType.DataBindings.Add("Text", GridViewBindingSource, "PARTTYPE", true, DataSourceUpdateMode.OnPropertyChanged);
             BindSelectedVendor();
             ConfigureDefaultValues();

@@ -30,6 +30,7 @@ public class PersonnelView : DataEntryControlBase
     kzDataGridViewPersonnel.AutoGenerateColumns = false;
     kzDataGridViewPersonnel.RowValidated += KryptonDataGridView1_RowValidated;
     kzDataGridViewPersonnel.RowPrePaint += KryptonDataGridView1_RowPrePaint;
+    kzDataGridViewPersonnel.SelectionChanged += KryptonDataGridView1_SelectionChanged;
     personnelpicture = new Picture();
     FileAttachmentControl.TabPageControl = tabPageAttachments;
   }
@@ -1341,26 +1342,26 @@ public class PersonnelView : DataEntryControlBase
     highlightingTextBoxTechnicianCertifications.DataBindings.Clear();
     highlightingTextBoxTechnicianNotes.DataBindings.Clear();
     txtDriversLicenseNumber.DataBindings.Clear();
-    highlightingTextBoxFirstName.DataBindings.Add("text", GridViewBindingSource, "FIRSTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxLastName.DataBindings.Add("text", GridViewBindingSource, "LASTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxFirstName.DataBindings.Add("Text", GridViewBindingSource, "FIRSTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxLastName.DataBindings.Add("Text", GridViewBindingSource, "LASTNAME", true, DataSourceUpdateMode.OnPropertyChanged);
     dateTimePickerHireDate.DataBindings.Add("Value", GridViewBindingSource, "HIREDATE", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxMobilePhone.DataBindings.Add("text", GridViewBindingSource, "MOBILEPHONE", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxOfficePhone.DataBindings.Add("text", GridViewBindingSource, "OFFICEPHONE", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxPersonnelNumber.DataBindings.Add("text", GridViewBindingSource, "PERSONNELNUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxStreetAddress1.DataBindings.Add("text", GridViewBindingSource, "STREETADDRESS1", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxStreetAddress2.DataBindings.Add("text", GridViewBindingSource, "STREETADDRESS2", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxCity.DataBindings.Add("text", GridViewBindingSource, "CITY", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxState.DataBindings.Add("text", GridViewBindingSource, "STATEPROVINCE", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxPostalCode.DataBindings.Add("text", GridViewBindingSource, "POSTALCODE", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxEmergencyContact.DataBindings.Add("text", GridViewBindingSource, "EMERGENCYCONTACTINFORMATION", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxMobilePhone.DataBindings.Add("Text", GridViewBindingSource, "MOBILEPHONE", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxOfficePhone.DataBindings.Add("Text", GridViewBindingSource, "OFFICEPHONE", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxPersonnelNumber.DataBindings.Add("Text", GridViewBindingSource, "PERSONNELNUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxStreetAddress1.DataBindings.Add("Text", GridViewBindingSource, "STREETADDRESS1", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxStreetAddress2.DataBindings.Add("Text", GridViewBindingSource, "STREETADDRESS2", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxCity.DataBindings.Add("Text", GridViewBindingSource, "CITY", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxState.DataBindings.Add("Text", GridViewBindingSource, "STATEPROVINCE", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxPostalCode.DataBindings.Add("Text", GridViewBindingSource, "POSTALCODE", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxEmergencyContact.DataBindings.Add("Text", GridViewBindingSource, "EMERGENCYCONTACTINFORMATION", true, DataSourceUpdateMode.OnPropertyChanged);
     checkBoxDriver.DataBindings.Add("Checked", GridViewBindingSource, "ISDRIVER", true, DataSourceUpdateMode.OnPropertyChanged);
     checkBoxTechnician.DataBindings.Add("Checked", GridViewBindingSource, "ISTECHNICIAN", true, DataSourceUpdateMode.OnPropertyChanged);
-    dateTimePickerLicenseExpiration.DataBindings.Add("value", GridViewBindingSource, "DRIVERSLICENSEEXPIRATION", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxDriverCertifications.DataBindings.Add("text", GridViewBindingSource, "DRIVERCERTIFICATIONS", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxDriverNotes.DataBindings.Add("text", GridViewBindingSource, "DRIVERNOTES", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxTechnicianCertifications.DataBindings.Add("text", GridViewBindingSource, "TECHCERTIFICATIONS", true, DataSourceUpdateMode.OnPropertyChanged);
-    highlightingTextBoxTechnicianNotes.DataBindings.Add("text", GridViewBindingSource, "TECHNOTES", true, DataSourceUpdateMode.OnPropertyChanged);
-    txtDriversLicenseNumber.DataBindings.Add("text", GridViewBindingSource, "DRIVERSLICENSENUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
+    dateTimePickerLicenseExpiration.DataBindings.Add("Value", GridViewBindingSource, "DRIVERSLICENSEEXPIRATION", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxDriverCertifications.DataBindings.Add("Text", GridViewBindingSource, "DRIVERCERTIFICATIONS", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxDriverNotes.DataBindings.Add("Text", GridViewBindingSource, "DRIVERNOTES", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxTechnicianCertifications.DataBindings.Add("Text", GridViewBindingSource, "TECHCERTIFICATIONS", true, DataSourceUpdateMode.OnPropertyChanged);
+    highlightingTextBoxTechnicianNotes.DataBindings.Add("Text", GridViewBindingSource, "TECHNOTES", true, DataSourceUpdateMode.OnPropertyChanged);
+    txtDriversLicenseNumber.DataBindings.Add("Text", GridViewBindingSource, "DRIVERSLICENSENUMBER", true, DataSourceUpdateMode.OnPropertyChanged);
     comboBoxEmploymentStatus.DataBindings.Add("Text", GridViewBindingSource, "EMPLOYMENTSTATUS", true, DataSourceUpdateMode.OnPropertyChanged);
   }
   public override void BeginNewRecord()

@@ -276,9 +276,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
             GridViewBindingSource.CurrentItemChanged += BindingSource_CurrentItemChanged;
             GridViewBindingSource.BindingComplete += ViewBindingSource_BindingComplete;
             EntryGridView.DataSource = GridViewBindingSource;
+            EntryGridView.RowLeave -= KzDataGridView_RowLeave;
             EntryGridView.RowLeave += KzDataGridView_RowLeave;
 
             EntryGridView.FillColumnsEvenly();
+            EntryGridView.SelectionChanged -= EntryGridView_SelectionChanged;
             EntryGridView.SelectionChanged += EntryGridView_SelectionChanged;
             EnableNew = true;
         }
@@ -340,10 +342,10 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             get => isLoading;
             set {
+                isLoading = value;
                 if( listView == null ) {
                     return;
                 }
-                isLoading = value;
                 if( value == true ) {
                     EntryListView.BeginUpdate();
                 } else {

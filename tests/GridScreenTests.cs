@@ -1,0 +1,180 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TelreRo.Common.Forms.Controls;
+using TelreRo.VehicleMaintenance.UserControls;
+using TelreRo.VehicleManager.BLL;
+using VehicleManager.Presenters;
+using VehicleManager.UserControls;
+using Xunit;
+
+namespace VehicleManager.Tests
+{
+    /// <summary>
+    /// The parts, personnel and vendors screens, built as the main window joins them and driven through their toolbars.
+    /// </summary>
+    public class GridScreenTests
+    {
+        static T Host<T>(T view) where T : Control
+        {
+            var form = new Form { Width = 1000, Height = 700 };
+            view.Dock = DockStyle.Fill;
+            form.Controls.Add(view);
+            form.Show();
+            return view;
+        }
+
+        static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true)[0];
+
+        // ToolStripItem.PerformClick does not raise ItemClicked under Mono, so raise it as a mouse click does.
+        static void Click(Control view, string toolBar, string button)
+        {
+            var strip = Find<ToolStrip>(view, toolBar);
+            var item = strip.Items.Cast<ToolStripItem>().First(i => i.Text == button);
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(item) });
+            Application.DoEvents();
+        }
+
+        static PART Parts()
+        {
+            var parts = new PART();
+            parts.LoadAll();
+            return parts;
+        }
+
+        [Fact]
+        public void PartIsAddedEditedAndDeletedThroughThePartsView()
+        {
+            TestDatabase.Fresh();
+            var view = Host(new PartView());
+            new PartPresenter(view);
+
+            Click(view, "toolBarVendor", "New");
+            Find<TextBox>(view, "txtDescription").Text = "Oil filter";
+            Find<TextBox>(view, "txtNumber").Text = "OF-1";
+            Click(view, "toolBarVendor", "Save");
+            Assert.Equal("OF-1", Parts().PARTNUMBER);
+            Assert.Equal(1, view.GridViewCount);
+
+            Find<TextBox>(view, "txtNumber").Text = "OF-2";
+            Click(view, "toolBarVendor", "Save");
+            Assert.Equal("OF-2", Parts().PARTNUMBER);
+
+            // reloading the grid does not subscribe the grid's events again
+            Click(view, "toolBarVendor", "Refresh");
+            Click(view, "toolBarVendor", "Refresh");
+            int changes = 0;
+            view.SelectedGridRowChanged += (s, e) => changes++;
+            view.EntryGridView.ClearSelection();
+            Assert.Equal(1, changes);
+
+            view.EntryGridView.Rows[0].Selected = true;
+            view.ConfirmDeletes = false;
+            Click(view, "toolBarVendor", "Delete");
+            Assert.Equal(0, Parts().RowCount);
+        }
+
+        // PartPresenter reports these refusals in message boxes, so they are checked on PART.Save itself.
+        [Fact]
+        public void PartSaveRefusesDuplicatesAndStripsTheIdSuffixFromTheName()
+        {
+            TestDatabase.Fresh();
+            var part = new PART();
+            part.AddNew();
+            part.PARTNAME = "Oil filter";
+            part.PARTNUMBER = "OF-1";
+            part.Save();
+            part.PARTNAME = "Oil filter (" + part.PARTID + ")";
+            part.Save();
+            Assert.Equal("Oil filter", Parts().PARTNAME);
+
+            var other = new PART();
+            other.AddNew();
+            other.PARTNAME = "Air filter";
+            other.PARTNUMBER = "OF-1";
+            Assert.Throws<DuplicatePartNumberException>(() => other.Save());
+            other.PARTNAME = "Oil filter";
+            Assert.Throws<DuplicatePartNameAndNumberException>(() => other.Save());
+            other.PARTNAME = "Air filter";
+            other.ThrowErrorOnDuplicatePartNumber = false;
+            other.Save();
+            Assert.Equal(2, Parts().RowCount);
+        }
+
+        [Fact]
+        public void PartsGridIsExportedToCsv()
+        {
+            TestDatabase.Fresh();
+            var part = new PART();
+            part.AddNew();
+            part.PARTNAME = "Brake pad, front";
+            part.PARTNUMBER = "BP-7";
+            part.Save();
+            var presenter = new PartPresenter(Host(new PartView()));
+
+            string file = Path.GetTempFileName();
+            presenter.ExportGrid(file);
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal(2, lines.Length);
+            Assert.Contains("PARTNAME", lines[0].Split(','));
+            Assert.Contains("\"Brake pad, front\",BP-7", lines[1]);
+        }
+
+        [Fact]
+        public void PersonWithALicenceExpiryIsAddedThroughThePersonnelView()
+        {
+            TestDatabase.Fresh();
+            var view = Host(new PersonnelView());
+            new PersonnelPresenter(view);
+
+            Click(view, "toolBarPersonnel", "New");
+            Assert.Equal(1, view.GridViewCount);
+            Find<TextBox>(view, "highlightingTextBoxLastName").Text = "Miller";
+            Find<NullableDateTimePicker>(view, "dateTimePickerLicenseExpiration").Value = new DateTime(2031, 5, 20);
+            Click(view, "toolBarPersonnel", "Save");
+
+            var people = new PERSONNEL();
+            people.LoadAll();
+            Assert.Equal("Miller", people.LASTNAME);
+            Assert.Equal(new DateTime(2031, 5, 20), people.DRIVERSLICENSEEXPIRATION);
+            Assert.Equal(new DateTime(2031, 5, 20), view.EntryGridView.Rows[0].Cells["LicenseExpiration"].Value);
+        }
+
+        [Fact]
+        public void VendorShowsOnlyItsOwnContacts()
+        {
+            TestDatabase.Fresh();
+            var bolt = new VENDOR();
+            bolt.AddNew();
+            bolt.COMPANYNAME = "Bolt";
+            bolt.Save();
+            var stranger = new CONTACT();
+            stranger.AddNew();
+            stranger.LASTNAME = "Stranger";
+            stranger.VENDOR_ID = bolt.VENDORID;
+            stranger.Save();
+
+            var view = Host(new VendorsView());
+            new ContactPresenter(view.ContactsView);
+            new VendorPresenter(view);
+            Click(view, "toolBarVendor", "New");
+            Find<TextBox>(view, "txtCompanyName").Text = "Acme";
+            Click(view, "toolBarVendor", "Save");
+            view.selectContactTab();
+            foreach (string name in new[] { "Smith", "Jones" })
+            {
+                Click(view.ContactsView, "toolBarContacts", "New");
+                Find<TextBox>(view.ContactsView, "txtLastName").Text = name;
+                Click(view.ContactsView, "toolBarContacts", "Save");
+            }
+
+            string[] Shown() => view.ContactsView.EntryGridView.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["LASTNAME"].Value).OrderBy(n => n).ToArray();
+            Assert.Equal(new[] { "Jones", "Smith" }, Shown());
+            view.GridViewBindingSource.Position = view.GridViewBindingSource.Find("COMPANYNAME", "Bolt");
+            Assert.Equal(new[] { "Stranger" }, Shown());
+        }
+    }
+}

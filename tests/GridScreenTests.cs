@@ -15,11 +15,14 @@ namespace VehicleManager.Tests
     /// <summary>
     /// The parts, personnel and vendors screens, built as the main window joins them and driven through their toolbars.
     /// </summary>
-    public class GridScreenTests
+    public class GridScreenTests : IDisposable
     {
-        static T Host<T>(T view) where T : Control
+        readonly Form form = new Form { Width = 1000, Height = 700 };
+
+        public void Dispose() => form.Dispose();
+
+        T Host<T>(T view) where T : Control
         {
-            var form = new Form { Width = 1000, Height = 700 };
             view.Dock = DockStyle.Fill;
             form.Controls.Add(view);
             form.Show();
@@ -133,6 +136,7 @@ namespace VehicleManager.Tests
             Click(view, "toolBarPersonnel", "New");
             Assert.Equal(1, view.GridViewCount);
             Find<TextBox>(view, "highlightingTextBoxLastName").Text = "Miller";
+            Find<TabControl>(view, "tabControlPersonnel").SelectedIndex = 1;
             Find<NullableDateTimePicker>(view, "dateTimePickerLicenseExpiration").Value = new DateTime(2031, 5, 20);
             Click(view, "toolBarPersonnel", "Save");
 

@@ -114,7 +114,7 @@ namespace TelreRo.VehicleManager.BLL
             //
             // tempID is not in the database schema, so remove it before saving to the database:
             //
-            if (DataTable.Columns.Contains("tempID"))
+            if (DataTable != null && DataTable.Columns.Contains("tempID"))
             {
                 DataTable.Columns.Remove(DataTable.Columns["tempID"]);
             }

@@ -85,7 +85,7 @@ namespace VehicleManager.Presenters
         protected void DataEntryView_NewEntry(object sender, EventArgs e)
         {
             DataEntryView.CheckForUnsavedRecord();
-            DataEntryView.GridViewBindingSource.AddNew();
+            DataEntryView.GridViewBindingSource.CurrencyManager.AddNew();
             DataEntryView.Mode = DataEntryMode.New;
             DataEntryView.BeginNewRecord();
         }

@@ -16,6 +16,8 @@ namespace TelreRo.Common.Forms.Controls
             get => isNull ? null : (object)base.Value;
             set
             {
+                if (settingDate)
+                    return; // a binding re-reading its source while Mono recreates the handle for a Format change
                 bool blank = value == null || value is DBNull;
                 DateTime date = blank ? base.Value : Convert.ToDateTime(value);
                 bool changed = blank != isNull || date != base.Value;
@@ -47,7 +49,11 @@ namespace TelreRo.Common.Forms.Controls
         protected override void OnValueChanged(EventArgs eventargs)
         {
             if (isNull && !settingDate)
+            {
+                settingDate = true;
                 ShowBlank(false);
+                settingDate = false;
+            }
             base.OnValueChanged(eventargs);
         }
 

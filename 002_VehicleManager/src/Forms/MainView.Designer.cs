@@ -36,6 +36,9 @@ namespace VehicleManager.Forms
             this.serviceItemsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serviceTemplatesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.partsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.personnelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.vendorsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.remindersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -115,10 +118,31 @@ namespace VehicleManager.Forms
             this.remindersToolStripMenuItem.Text = "Re&minders";
             this.remindersToolStripMenuItem.Click += new System.EventHandler(this.remindersToolStripMenuItem_Click);
             // 
+            // partsToolStripMenuItem
+            // 
+            this.partsToolStripMenuItem.Name = "partsToolStripMenuItem";
+            this.partsToolStripMenuItem.Text = "&Parts and Materials";
+            this.partsToolStripMenuItem.Click += new System.EventHandler(this.partsToolStripMenuItem_Click);
+            // 
+            // personnelToolStripMenuItem
+            // 
+            this.personnelToolStripMenuItem.Name = "personnelToolStripMenuItem";
+            this.personnelToolStripMenuItem.Text = "P&ersonnel";
+            this.personnelToolStripMenuItem.Click += new System.EventHandler(this.personnelToolStripMenuItem_Click);
+            // 
+            // vendorsToolStripMenuItem
+            // 
+            this.vendorsToolStripMenuItem.Name = "vendorsToolStripMenuItem";
+            this.vendorsToolStripMenuItem.Text = "Ve&ndors";
+            this.vendorsToolStripMenuItem.Click += new System.EventHandler(this.vendorsToolStripMenuItem_Click);
+            // 
             // viewToolStripMenuItem
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.vehiclesToolStripMenuItem,
+            this.partsToolStripMenuItem,
+            this.personnelToolStripMenuItem,
+            this.vendorsToolStripMenuItem,
             this.serviceItemsToolStripMenuItem,
             this.serviceTemplatesToolStripMenuItem,
             this.reportsToolStripMenuItem,
@@ -234,6 +258,9 @@ namespace VehicleManager.Forms
         private System.Windows.Forms.ToolStripMenuItem serviceItemsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem serviceTemplatesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem partsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem personnelToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem vendorsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem remindersToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator fileSeparator;
         private System.Windows.Forms.Panel panelHeader;

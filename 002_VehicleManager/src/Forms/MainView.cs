@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using TelreRo.Common;
 using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.UserControls;
+using VehicleManager.UserControls;
 using VehicleManager.Views;
 
 namespace VehicleManager.Forms
@@ -25,6 +26,9 @@ namespace VehicleManager.Forms
             ViewManager.OptionsView = new VehicleManager.UserControls.OptionsView();
             ViewManager.ServiceTemplatesView = new ServiceTemplatesView();
             this.ServiceItemsView = new ServiceItemsViewControl();
+            this.PartView = new PartView();
+            this.PersonnelView = new PersonnelView();
+            this.VendorsView = new VendorsView();
             this.showScreen(ViewManager.VehicleView, "Vehicles");
         }
 
@@ -33,6 +37,12 @@ namespace VehicleManager.Forms
         #region Public members
 
         public ServiceItemsViewControl ServiceItemsView { get; private set; }
+
+        public PartView PartView { get; private set; }
+
+        public PersonnelView PersonnelView { get; private set; }
+
+        public VendorsView VendorsView { get; private set; }
 
         public string MainViewSubHeaderLabelText
         {
@@ -46,6 +56,8 @@ namespace VehicleManager.Forms
 
         public void ShowPersonnelView(int personnelId)
         {
+            this.showScreen(this.PersonnelView, "Personnel");
+            this.PersonnelView.SelectPerson(personnelId);
         }
 
         #endregion
@@ -100,6 +112,21 @@ namespace VehicleManager.Forms
         private void vehiclesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.showScreen(ViewManager.VehicleView, "Vehicles");
+        }
+
+        private void partsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(this.PartView, "Parts and Materials");
+        }
+
+        private void personnelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(this.PersonnelView, "Personnel");
+        }
+
+        private void vendorsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.showScreen(this.VendorsView, "Vendors");
         }
 
         private void serviceItemsToolStripMenuItem_Click(object sender, EventArgs e)

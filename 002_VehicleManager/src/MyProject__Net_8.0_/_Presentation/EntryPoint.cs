@@ -79,6 +79,10 @@ namespace VehicleManager
             new FuelLogPresenter();
             new ServiceTemplatePresenter();
             new MasterServiceItemPresenter(mainView.ServiceItemsView);
+            new PartPresenter(mainView.PartView);
+            new PersonnelPresenter(mainView.PersonnelView);
+            new ContactPresenter(mainView.VendorsView.ContactsView);
+            new VendorPresenter(mainView.VendorsView);
             return mainView;
         }
 

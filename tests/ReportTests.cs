@@ -15,7 +15,7 @@ namespace VehicleManager.Tests
     public class ReportTests
     {
         /// <summary>A fresh database with a small fleet (two active vehicles and an inactive one, with their records); invariant culture.</summary>
-        private static void Fleet()
+        internal static void Fleet()
         {
             TestDatabase.Fresh();
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -56,6 +56,7 @@ namespace VehicleManager.Tests
                 "INSERT INTO SERVICESCHEDULE (SERVICESCHEDULEID, SERVICEITEM_ID, VEHICLE_ID, NEXTDUEDATE, NEXTREMINDERDATE, NEXTDUEODOMETER, NEXTREMINDERODOMETER) VALUES (2, 2, 2, CURRENT_DATE - 3, CURRENT_DATE - 10, 30000, 29000)",
                 "INSERT INTO SERVICESCHEDULE (SERVICESCHEDULEID, SERVICEITEM_ID, VEHICLE_ID, NEXTDUEDATE, NEXTREMINDERDATE, NEXTDUEODOMETER, NEXTREMINDERODOMETER) VALUES (3, 2, 1, CURRENT_DATE + 100, CURRENT_DATE + 90, 30000, 29000)",
                 "INSERT INTO SERVICESCHEDULE (SERVICESCHEDULEID, SERVICEITEM_ID, VEHICLE_ID, NEXTDUEDATE, NEXTREMINDERDATE) VALUES (4, 1, 3, CURRENT_DATE - 3, CURRENT_DATE - 10)",
+                "UPDATE SERVICESCHEDULE SET CALENDARFREQUENCY = 'Every 3 Months', ODOMETERFREQUENCY = 3000",
                 "INSERT INTO FUELLOG (FUELLOGID, VEHICLE_ID, FILLUPDATE, ODOMETERCHANGE, VOLUME, ENDODOMETER, TOTAL, DRIVER_ID, STATEPROVINCE_ID, FUELGRADE_ID, ISBUSINESSEXPENSE, ISCOMPLETEFILLUP) VALUES (1, 1, '2024-01-05', 300, 10, 10300, 30, 1, 103, 101, 1, 1)",
                 "INSERT INTO FUELLOG (FUELLOGID, VEHICLE_ID, FILLUPDATE, ODOMETERCHANGE, VOLUME, ENDODOMETER, TOTAL, DRIVER_ID, STATEPROVINCE_ID, FUELGRADE_ID, ISBUSINESSEXPENSE, ISCOMPLETEFILLUP) VALUES (2, 1, '2024-01-20', 250, 10, 10550, 32, 1, 104, 101, 0, 1)",
                 "INSERT INTO FUELLOG (FUELLOGID, VEHICLE_ID, FILLUPDATE, ODOMETERCHANGE, VOLUME, ENDODOMETER, TOTAL, STATEPROVINCE_ID, FUELGRADE_ID, ISBUSINESSEXPENSE, ISCOMPLETEFILLUP) VALUES (3, 1, '2024-02-01', 100, 4, 10650, 12, 103, 101, 1, 0)",
@@ -77,7 +78,7 @@ namespace VehicleManager.Tests
         }
 
         /// <summary>Asserts that the texts occur in the printed text in this order.</summary>
-        private static void InOrder(string text, params string[] items)
+        internal static void InOrder(string text, params string[] items)
         {
             int at = -1;
             foreach (string item in items)

@@ -1,0 +1,176 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrinting.Control;
+using TelreRo.VehicleMaintenance;
+using TelreRo.VehicleMaintenance.BusinessLogic;
+using VehicleManager.Forms;
+using Xunit;
+
+namespace VehicleManager.Tests
+{
+    public class ReportScreenTests : IDisposable
+    {
+        private MainView main;
+        private ReportView screen;
+        private DateTime begin = new DateTime(2024, 1, 15);
+
+        // The program's static events, which its presenters and screens join for the life of the process.
+        private static readonly FieldInfo[] events = typeof(MainView).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters)
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly).ToArray();
+        private readonly object[] handlers = events.Select(f => f.GetValue(null)).ToArray();
+
+        // The Reports screen of a fresh main window, opened as its menu does, on the small fleet of ReportTests.
+        private void Open()
+        {
+            ReportTests.Fleet();
+            Vehicle.SelectedVehicle = null; // the program has one main window: forget the vehicle of the last test's
+            main = EntryPoint.CreateMainWindow();
+            main.Show();
+            ((ToolStripMenuItem)main.MainMenuStrip.Items["viewToolStripMenuItem"]).DropDownItems["reportsToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            screen = main.Controls.Find("panelContent", true)[0].Controls.OfType<ReportView>().Single();
+            Assert.Equal(19, Find<ListBox>("kryptonListBoxReports").Items.Count);
+        }
+
+        // Closes the main window and takes its presenters and screens off the static events, as the program's end does.
+        public void Dispose()
+        {
+            main?.Dispose();
+            for (int i = 0; i < events.Length; i++)
+                events[i].SetValue(null, handlers[i]);
+        }
+
+        private T Find<T>(string name) where T : Control => (T)screen.Controls.Find(name, true)[0];
+
+        // Runs the change, answering the modal dialogs it opens (the date range from begin to 30 days ahead), and returns
+        // the text of the pages of the report it shows.
+        private string Show(Action change, Action<Form> answer = null)
+        {
+            PrintControl preview = Find<PrintControl>("printControl1");
+            PrintingSystemBase before = preview.PrintingSystem;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    SelectDateRangeForm dates = dialog as SelectDateRangeForm;
+                    if (dates != null)
+                    {
+                        dates.dateTimePickerBegin.Value = begin;
+                        dates.dateTimePickerEnd.Value = DateTime.Today.AddDays(30);
+                        ((Button)dates.Controls.Find("btnOk", true)[0]).PerformClick();
+                    }
+                    else if (dialog != null)
+                        (answer ?? (f => f.Close()))(dialog);
+                };
+                timer.Start();
+                change();
+            }
+            Assert.NotSame(before, preview.PrintingSystem);
+            return string.Join("\n", Enumerable.Range(0, preview.PrintingSystem.Pages.Count).Select(preview.PrintingSystem.GetPageText));
+        }
+
+        private string Show(string entry)
+        {
+            ListBox list = Find<ListBox>("kryptonListBoxReports");
+            return Show(() => list.SelectedIndex = list.FindStringExact(entry));
+        }
+
+        // Selects the entry and checks its pages: the texts in this order, and none of those marked "!".
+        private void Shows(string entry, params string[] texts)
+        {
+            string text = Show(entry);
+            ReportTests.InOrder(text, texts.Where(t => t[0] != '!').ToArray());
+            foreach (string absent in texts.Where(t => t[0] == '!'))
+                Assert.DoesNotContain(absent.Substring(1), text);
+        }
+
+        [Fact]
+        public void VehicleReportsShowTheActiveVehicles()
+        {
+            Open();
+            Shows("Vehicle List", "T-1", "V-2", "!X-3");
+            Shows("Vehicle Information", "T-1", "Transit", "V-2", "Sienna", "!X-3");
+            Shows("Vehicles by Type", "Truck", "T-1", "Van", "V-2", "!X-3");
+            Shows("Vehicles by Department", "Sales", "V-2", "Workshop", "T-1", "!X-3");
+            Shows("License and Insurance", "V-2", "T-1", "PLATE1", "03/01/2030", "!X-3");
+            Shows("Parts List (grouped by vehicle)", "T-1", "Oil Filter", "V-2", "Wiper Blade", "!X-3");
+            Shows("Service Reminders", "(T-1)", "Oil Change", "(V-2)", "Tire Rotation", "!X-3");
+            Shows("Service Schedules", "(T-1)", "Oil Change", "(V-2)", "Tire Rotation", "!X-3", "!" + DateTime.Today.AddDays(100).ToString("d"));
+        }
+
+        [Fact]
+        public void ServiceAndFuelReportsShowTheEntriesOfTheChosenDates()
+        {
+            Open();
+            Shows("Service and Expense Detail", "(V-2)", "Rotation labor", "!(T-1)");
+            Shows("Service and Expense Summary", "(V-2)", "Tire Rotation", "!(T-1)");
+            Shows("Fuel Log Details", "01/15/2024 - ", "T-1", "01/20/2024", "02/01/2024", "!01/05/2024", "!V-2");
+            Shows("Fuel Log Summary by Vehicle", "T-1", "!V-2");
+            Shows("Fuel Log Summary by Driver", "Doe, John", "!Roe, Jane");
+            Shows("Fuel Log Summary by State/Province", "Texas", "Regular", "!Diesel");
+            Shows("Vehicle Usage Summary", "T-1", "!V-2");
+        }
+
+        [Fact]
+        public void DirectoryReportsListPeopleVendorsContactsAndParts()
+        {
+            Open();
+            Shows("Personnel List", "Doe, John", "Roe, Jane", "!Former");
+            Shows("Vendor Addresses", "Acme Garage", "Austin", "Zeta Parts", "Dayton");
+            Shows("Vendor Contacts", "Brown", "Zeta Parts", "Smith", "Acme Garage");
+            Shows("Parts List (Master)", "Oil Filter", "Zeta Parts", "Wiper Blade", "Missing Vendor Name");
+        }
+
+        [Fact]
+        public void VehicleFilterNarrowsEachVehicleReportToThatVehicle()
+        {
+            Open();
+            begin = new DateTime(2024, 1, 1);
+            Shows("Vehicle List", "T-1", "V-2");
+            ComboBox vehicles = Find<ComboBox>("kryptonComboBoxVehicle");
+            string text = Show(() => vehicles.SelectedValue = 2);
+            Assert.Contains("V-2", text);
+            Assert.DoesNotContain("T-1", text);
+            foreach (string entry in new[] { "Vehicle Information", "Vehicles by Type", "Vehicles by Department", "License and Insurance",
+                "Parts List (grouped by vehicle)", "Service Reminders", "Service Schedules", "Service and Expense Detail",
+                "Service and Expense Summary", "Fuel Log Details", "Fuel Log Summary by Vehicle", "Vehicle Usage Summary" })
+                Shows(entry, "V-2", "!T-1");
+            Shows("Fuel Log Summary by Driver", "Roe, Jane", "!Doe, John");
+            Shows("Fuel Log Summary by State/Province", "Diesel", "!Ohio");
+        }
+
+        [Fact]
+        public void CustomHeaderSavedInHeaderFooterIsPrintedOnTheReport()
+        {
+            Open();
+            Show("Personnel List");
+            ToolStripItem headerFooter = Find<PrintControl>("printControl1").Controls.OfType<ToolStrip>().Select(s => s.Items["Options"]).Single(i => i != null);
+            string text = Show(headerFooter.PerformClick, options =>
+            {
+                options.Controls.Find("textBoxHeader", true)[0].Text = "Acme Fleet Services";
+                ((Button)options.Controls.Find("buttonOk", true)[0]).PerformClick();
+            });
+            ReportTests.InOrder(text, "Acme Fleet Services", "Personnel List", "Doe, John");
+        }
+
+        [Fact]
+        public void VehicleSetInactiveOnTheVehicleScreenLeavesTheVehicleFilter()
+        {
+            Open();
+            ComboBox vehicles = Find<ComboBox>("kryptonComboBoxVehicle");
+            Func<int[]> ids = () => vehicles.Items.Cast<DataRowView>().Select(row => Convert.ToInt32(row["VEHICLEID"])).ToArray();
+            int id = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
+            Assert.Contains(id, ids());
+            ToolStrip strip = (ToolStrip)ViewManager.VehicleView.Controls.Find("toolBar1", true)[0];
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items["toolBarButtonSetStatus"]) });
+            Assert.DoesNotContain(id, ids());
+        }
+    }
+}

@@ -78,11 +78,6 @@ namespace TelreRo.Common.Csv
             field.Length = 0;
         }
 
-        public int FieldCount
-        {
-            get { return headers.Length; }
-        }
-
         public string[] GetFieldHeaders()
         {
             return headers;

@@ -20,7 +20,7 @@ namespace TelreRo.Common.DAL
     {
         private static string charset = "UTF8";
 
-        public static string DefaultLocalDatabase
+        private static string DefaultLocalDatabase
         {
             get
             {

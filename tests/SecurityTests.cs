@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TelreRo.Common;
@@ -8,47 +7,12 @@ using TelreRo.VehicleManager.BLL;
 using VehicleManager.Forms;
 using VehicleManager.Presenters;
 using Xunit;
+using static VehicleManager.Tests.UiDriver;
 
 namespace VehicleManager.Tests
 {
     public class SecurityTests
     {
-        private readonly List<string> seen = new List<string>();
-
-        // Runs the code and answers each modal dialog it opens, in order (an unexpected one is cancelled); notes their captions.
-        private void Dialogs(Action run, params Action<Form>[] answers)
-        {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-            Form last = null;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (top == null || top == last)
-                        return;
-                    last = top;
-                    seen.Add(top.Text);
-                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : f => f.DialogResult = DialogResult.Cancel;
-                    top.BeginInvoke((Action)(() => answer(top)));
-                };
-                timer.Start();
-                run();
-            }
-            Assert.Empty(queue);
-        }
-
-        private void Saw(params string[] captions)
-        {
-            Assert.Equal(captions, seen);
-            seen.Clear();
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static Action<Form> Click(string button, string password = null)
         {
             return f =>
@@ -57,11 +21,6 @@ namespace VehicleManager.Tests
                     Find<TextBox>(f, "textBoxPassword").Text = password;
                 Find<Button>(f, button).PerformClick();
             };
-        }
-
-        private static Action<Form> Answer(DialogResult result)
-        {
-            return f => f.DialogResult = result;
         }
 
         private void SetPasswordInRecoveryForm(string password)

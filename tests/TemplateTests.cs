@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.UserControls;
@@ -8,42 +7,12 @@ using TelreRo.VehicleManager.BLL;
 using VehicleManager.Presenters;
 using VehicleManager.Views;
 using Xunit;
+using static VehicleManager.Tests.UiDriver;
 
 namespace VehicleManager.Tests
 {
     public class TemplateTests
     {
-        private static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true)[0];
-
-        // Mono's PerformClick raises only the item's Click, not the strip's ItemClicked that the views handle (a real click does).
-        private static void Click(Control view, string toolBar, string button)
-        {
-            ToolStrip strip = Find<ToolStrip>(view, toolBar);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[button]) });
-            Application.RaiseIdle(EventArgs.Empty);
-        }
-
-        /// <summary>Runs the action and closes the message box it shows; returns the box's caption.</summary>
-        private static string AnswerMessageBox(Action action)
-        {
-            string caption = null;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
-                    {
-                        caption = box.Text;
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return caption;
-        }
-
         private static ServiceItem NewServiceItem(string description)
         {
             ServiceItem item = new ServiceItem();
@@ -129,8 +98,8 @@ namespace VehicleManager.Tests
                     view.SelectEntryById(item.ServiceItemId);
                     Application.RaiseIdle(EventArgs.Empty);
                     Assert.Equal(item.Description, view.Description);
-                    string caption = AnswerMessageBox(() => Click(view, "toolBarServiceItems", "toolBarButtonDelete"));
-                    Assert.Equal(item == unused ? null : "Service Item In Use", caption);
+                    Dialogs(() => Click(view, "toolBarServiceItems", "toolBarButtonDelete"));
+                    Saw(item == unused ? new string[0] : new[] { "Service Item In Use" });
                 }
             }
 

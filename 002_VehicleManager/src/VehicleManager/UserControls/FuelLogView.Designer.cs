@@ -544,6 +544,7 @@ namespace VehicleManager.UserControls
             // 
             // chkCompleteFillUp
             // 
+            this.chkCompleteFillUp.Checked = true;
             this.chkCompleteFillUp.Location = new System.Drawing.Point(400, 170);
             this.chkCompleteFillUp.Name = "chkCompleteFillUp";
             this.chkCompleteFillUp.Size = new System.Drawing.Size(160, 20);

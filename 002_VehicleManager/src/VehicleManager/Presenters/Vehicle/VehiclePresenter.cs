@@ -375,6 +375,7 @@ namespace VehicleManager.Presenters
             }
 
             ViewManager.VehicleView.SelectedVehicle = _vehicle;
+            LoadViewFromModel(null, null);
             ViewManager.VehicleView.CurrentOdometer = _vehicle.ODOMETERREADING;
             ViewManager.VehicleView.IsDirty = false;
         }

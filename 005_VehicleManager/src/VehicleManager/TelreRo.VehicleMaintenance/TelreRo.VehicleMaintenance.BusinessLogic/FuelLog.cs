@@ -571,6 +571,11 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         public int Update()
         {
             Recalculate();
+            foreach (DataColumn column in fuellogdatarow.Table.Columns)
+            {
+                // a value not entered (NaN) is saved empty, as it reads back
+                if (fuellogdatarow[column] is float && float.IsNaN((float)fuellogdatarow[column])) fuellogdatarow[column] = DBNull.Value;
+            }
             if (fuellogdataset == null)
             {
                 fuellogdataset = new FuelLogDataSet();

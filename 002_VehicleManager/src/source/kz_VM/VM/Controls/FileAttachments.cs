@@ -77,7 +77,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         /// <exception cref="FileInUseException">An edited copy is still open in another program.</exception>
         public void Save(bool readEditedCopies)
         {
-            if (RecordNumber <= 0)
+            if (RecordNumber <= 0 || attachments.DefaultView.Table == null)
             {
                 return;
             }

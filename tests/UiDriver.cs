@@ -34,8 +34,9 @@ namespace VehicleManager.Tests
         public static void Detach()
         {
             foreach (Type type in typeof(EntryPoint).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (field.GetValue(null) is Delegate handlers && !field.IsInitOnly)
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly))
+                    if (field.GetValue(null) is Delegate handlers)
                         field.SetValue(null, Delegate.Combine(handlers.GetInvocationList().Where(h =>
                             !(h.Target is Control) && !(h.Target?.GetType().Name.EndsWith("Presenter") ?? false)).ToArray()));
         }

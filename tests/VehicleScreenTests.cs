@@ -79,6 +79,8 @@ namespace VehicleManager.Tests
                 VehicleView view = ViewManager.VehicleView;
                 ListView list = Find<ListView>(view, "lvVehicles");
                 Click(view, "toolBar1", "newButton");
+                // the blank entries of the pick lists read blank
+                Assert.Equal(new[] { "", "", "" }, new[] { "comboBoxDriverOperator", "comboBoxVehicleType", "comboBoxDepartment" }.Select(c => Find<ComboBox>(view, c).Text));
                 Find<TextBox>(view, "txtVehicleNumber").Text = "T-1";
                 Find<TextBox>(view, "txtMake").Text = "Ford";
                 Find<TextBox>(view, "txtModel").Text = "Transit";

@@ -30,7 +30,7 @@ namespace TelreRo.VehicleManager.BLL
     }
     public class PersonItem
     {
-        private string displayName = null;
+        private string displayName = string.Empty;
 
         private int personnelID = -1;
         public PersonItem()

@@ -108,7 +108,7 @@ namespace TelreRo.VehicleManager.BLL
     }
     public class PickListItem
     {
-        private string displayName = null;
+        private string displayName = string.Empty;
 
         private int pickListID = -1;
         public PickListItem()

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
@@ -18,17 +17,10 @@ namespace VehicleManager.Tests
         private ReportView screen;
         private DateTime begin = new DateTime(2024, 1, 15);
 
-        // The program's static events, which its presenters and screens join for the life of the process.
-        private static readonly FieldInfo[] events = typeof(MainView).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters)
-            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-            .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly).ToArray();
-        private readonly object[] handlers = events.Select(f => f.GetValue(null)).ToArray();
-
         // The Reports screen of a fresh main window, opened as its menu does, on the small fleet of ReportTests.
         private void Open()
         {
             ReportTests.Fleet();
-            Vehicle.SelectedVehicle = null; // the program has one main window: forget the vehicle of the last test's
             main = EntryPoint.CreateMainWindow();
             main.Show();
             ((ToolStripMenuItem)main.MainMenuStrip.Items["viewToolStripMenuItem"]).DropDownItems["reportsToolStripMenuItem"].PerformClick();
@@ -41,8 +33,7 @@ namespace VehicleManager.Tests
         public void Dispose()
         {
             main?.Dispose();
-            for (int i = 0; i < events.Length; i++)
-                events[i].SetValue(null, handlers[i]);
+            UiDriver.Detach();
         }
 
         private T Find<T>(string name) where T : Control => (T)screen.Controls.Find(name, true)[0];
@@ -167,9 +158,7 @@ namespace VehicleManager.Tests
             Func<int[]> ids = () => vehicles.Items.Cast<DataRowView>().Select(row => Convert.ToInt32(row["VEHICLEID"])).ToArray();
             int id = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
             Assert.Contains(id, ids());
-            ToolStrip strip = (ToolStrip)ViewManager.VehicleView.Controls.Find("toolBar1", true)[0];
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items["toolBarButtonSetStatus"]) });
+            UiDriver.Click(ViewManager.VehicleView, "toolBar1", "toolBarButtonSetStatus");
             Assert.DoesNotContain(id, ids());
         }
     }

@@ -30,9 +30,11 @@ namespace VehicleManager.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
         }
 
-        /// <summary>Takes the screens and presenters of a closed main window off the business classes' static events.</summary>
+        /// <summary>Takes the screens and presenters of a closed main window off the business classes' static events,
+        /// and forgets its selected vehicle: the program has one main window.</summary>
         public static void Detach()
         {
+            TelreRo.VehicleMaintenance.BusinessLogic.Vehicle.SelectedVehicle = null;
             foreach (Type type in typeof(EntryPoint).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                     .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly))

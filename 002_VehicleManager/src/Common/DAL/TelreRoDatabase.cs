@@ -38,6 +38,8 @@ namespace TelreRo.Common.DAL
                 cs.UserID = "SYSDBA";
                 cs.Dialect = 3;
                 cs.Charset = charset;
+                // no connection pool: under Mono, FirebirdClient's pool clean-up at process exit can hang the exit
+                cs.Pooling = false;
                 if (settings.DBType == DatabaseType.Remote)
                 {
                     cs.ServerType = FbServerType.Default;

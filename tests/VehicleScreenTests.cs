@@ -116,6 +116,23 @@ namespace VehicleManager.Tests
         }
 
         [Fact]
+        public void DriverLinkOpensThePersonnelScreenOnTheVehiclesDriver()
+        {
+            ReportTests.Fleet();
+            using (MainView main = Start())
+            {
+                Find<ListView>(ViewManager.VehicleView, "lvVehicles").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "V-2").Selected = true;
+                Application.RaiseIdle(EventArgs.Empty);
+                int driver = ViewManager.VehicleView.SelectedPersonItem.PersonnelID;
+                Assert.NotEqual(driver, ((System.Data.DataRowView)main.PersonnelView.GridViewBindingSource.Current)["PERSONNELID"]);
+                ClickLink(ViewManager.VehicleView, "label6");
+                Assert.True(main.PersonnelView.Visible);
+                Assert.False(ViewManager.VehicleView.Visible);
+                Assert.Equal(driver, ((System.Data.DataRowView)main.PersonnelView.GridViewBindingSource.Current)["PERSONNELID"]);
+            }
+        }
+
+        [Fact]
         public void PartIsLinkedMadeOnTheFlyAndUnlinked()
         {
             TestDatabase.Fresh();

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Configuration;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -16,6 +17,16 @@ namespace TelreRo.Common
         public static AppSettings Default
         {
             get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Mono writes the settings that were not changed as empty values: mark every one changed before a save.
+        /// </summary>
+        protected override void OnSettingsSaving(object sender, CancelEventArgs e)
+        {
+            foreach (SettingsProperty property in this.Properties)
+                this[property.Name] = this[property.Name];
+            base.OnSettingsSaving(sender, e);
         }
 
         [UserScopedSetting, DefaultSettingValue("")]

@@ -41,6 +41,13 @@ namespace VehicleManager.Tests
             Application.DoEvents();
         }
 
+        // Types the file's path over the offered file name in the save dialog and accepts it.
+        static Action<Form> SaveAs(string file) => dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().First(box => box.Text == "Parts.csv").Text = file;
+            ((Button)dialog.AcceptButton).PerformClick();
+        };
+
         static PART Parts()
         {
             var parts = new PART();
@@ -116,10 +123,12 @@ namespace VehicleManager.Tests
             part.PARTNAME = "Brake pad, front";
             part.PARTNUMBER = "BP-7";
             part.Save();
-            var presenter = new PartPresenter(Host(new PartView()));
+            var view = Host(new PartView());
+            new PartPresenter(view);
 
-            string file = Path.GetTempFileName();
-            presenter.ExportGrid(file);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            UiDriver.Dialogs(() => Click(view, "toolBarVendor", "Export"), SaveAs(file));
+            UiDriver.Saw("Export to...");
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(2, lines.Length);
             Assert.Contains("PARTNAME", lines[0].Split(','));

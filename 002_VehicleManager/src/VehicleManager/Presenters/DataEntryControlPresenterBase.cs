@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
-using TelreRo.Common;
-using TelreRo.Common.Forms;
 using TelreRo.VehicleMaintenance.Interfaces;
 using TelreRo.VehicleMaintenance.UserControls;
 
@@ -66,22 +63,6 @@ namespace VehicleManager.Presenters
             }
         }
 
-        /// <summary>
-        /// Writes the records of the grid to a CSV file.
-        /// </summary>
-        public void ExportGrid(string fileName)
-        {
-            DataTable table = ((BusinessEntity)DataEntryView.GridViewBindingSource.DataSource).DefaultView.Table;
-            if (table.Rows.Count > 0)
-            {
-                new Export("Win").ExportDetails(table, Export.ExportFormat.CSV, fileName);
-            }
-            else
-            {
-                MessageBoxInformation.Show("There is nothing to export", "No data");
-            }
-        }
-
         protected void DataEntryView_NewEntry(object sender, EventArgs e)
         {
             DataEntryView.CheckForUnsavedRecord();
@@ -92,14 +73,7 @@ namespace VehicleManager.Presenters
 
         private void DataEntryView_ExportClicked(object sender, EventArgs e)
         {
-            using (var dialog = new SaveFileDialog { DefaultExt = "csv", Title = "Export to...", FileName = RecordType + ".csv" })
-            {
-                dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    ExportGrid(dialog.FileName);
-                }
-            }
+            DataEntryView.ExportItems();
         }
     }
 }

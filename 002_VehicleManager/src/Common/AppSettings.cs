@@ -190,7 +190,7 @@ namespace TelreRo.Common
             set { this["OpenRemindersOnStartup"] = value; }
         }
 
-        [UserScopedSetting, DefaultSettingValue("300")]
+        [UserScopedSetting, DefaultSettingValue("-1")]
         public int PartsSplitPosition
         {
             get { return (int)this["PartsSplitPosition"]; }

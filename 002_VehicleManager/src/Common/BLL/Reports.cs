@@ -22,16 +22,6 @@ namespace TelreRo.Common.BLL
             return base.LoadFromSql("PL_REPORTS", null);
         }
 
-        public int REPORTID
-        {
-            get { return base.Getint("REPORTID"); }
-        }
-
-        public string REPORTNAME
-        {
-            get { return base.Getstring("REPORTNAME"); }
-        }
-
         public string CUSTOMHEADER
         {
             get { return base.Getstring("CUSTOMHEADER"); }
@@ -44,29 +34,9 @@ namespace TelreRo.Common.BLL
             set { base.Setstring("CUSTOMFOOTER", value); }
         }
 
-        protected override IDbCommand GetInsertCommand()
-        {
-            FbCommand cmd = createCommand("PI_REPORTS");
-            cmd.Parameters[0].Direction = ParameterDirection.InputOutput;
-            return cmd;
-        }
-
         protected override IDbCommand GetUpdateCommand()
         {
-            return createCommand("PU_REPORTS");
-        }
-
-        protected override IDbCommand GetDeleteCommand()
-        {
-            FbCommand cmd = new FbCommand("EXECUTE PROCEDURE PD_REPORTS (?)");
-            cmd.CommandType = CommandType.StoredProcedure;
-            addParameter(cmd, "REPORTID", FbDbType.Integer, 0);
-            return cmd;
-        }
-
-        private static FbCommand createCommand(string procedure)
-        {
-            FbCommand cmd = new FbCommand("EXECUTE PROCEDURE " + procedure + " (?,?,?,?)");
+            FbCommand cmd = new FbCommand("EXECUTE PROCEDURE PU_REPORTS (?,?,?,?)");
             cmd.CommandType = CommandType.StoredProcedure;
             addParameter(cmd, "REPORTID", FbDbType.Integer, 0);
             addParameter(cmd, "REPORTNAME", FbDbType.VarChar, 100);

@@ -12,8 +12,6 @@ namespace VehicleManager.Presenters
     {
         public ContactPresenter(ContactsView contactsView) : base(contactsView)
         {
-            IdColumnName = "CONTACTID";
-            RecordType = "Contacts";
             SortExpression = AppSettings.Default.SortExpressionContacts;
             LoadContacts(null, null);
             BindVendorComboBox(null, null);

@@ -24,21 +24,6 @@ namespace TelreRo.VehicleManager.DAL
       base.FlushData();
     }
 
-		public bool LoadAll()
-		{
-			ListDictionary parameters = null;
-			
-			return base.LoadFromSql("PL_FILEATTACHMENTS", parameters);
-		}
-
-		public virtual bool LoadByPrimaryKey(System.Int32 FileAttachmentID)
-		{
-			ListDictionary parameters = new ListDictionary();
-			parameters.Add(_FileAttachments.Parameters.FileAttachmentID, FileAttachmentID);
-
-			return base.LoadFromSql("PK_FILEATTACHMENTS", parameters);
-		}
-
 		public virtual int FileAttachmentID
 		{
 			get

@@ -1,5 +1,6 @@
 using System;
 using TelreRo.Common.Forms;
+using TelreRo.VehicleMaintenance.BusinessLogic;
 
 namespace TelreRo.VehicleMaintenance
 {
@@ -15,19 +16,17 @@ namespace TelreRo.VehicleMaintenance
         public DateTime CompletionDate
         {
             get { return dateTimePickerCompletionDate.Value.Date; }
-            set { dateTimePickerCompletionDate.Value = value; }
         }
 
         public float OdometerReading
         {
             get { return (float)numericUpDownOdometer.Value; }
-            set { numericUpDownOdometer.Value = Math.Max(numericUpDownOdometer.Minimum, Math.Min(numericUpDownOdometer.Maximum, (decimal)value)); }
+            set { numericUpDownOdometer.Value = VMUtilities.BoundedDecimalValue((decimal)value, numericUpDownOdometer.Minimum, numericUpDownOdometer.Maximum); }
         }
 
         public string ServiceNotes
         {
             get { return textBoxNotes.Text; }
-            set { textBoxNotes.Text = value; }
         }
     }
 }

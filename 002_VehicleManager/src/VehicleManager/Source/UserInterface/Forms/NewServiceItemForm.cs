@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using TelreRo.Common.Forms;
+using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
 
 namespace TelreRo.VehicleMaintenance
@@ -16,7 +17,6 @@ namespace TelreRo.VehicleMaintenance
         {
             InitializeComponent();
             comboBoxServiceType.SelectedItem = "Maintenance";
-            TimeFrequency = "Every 3 Months";
         }
 
         public string Description
@@ -28,7 +28,6 @@ namespace TelreRo.VehicleMaintenance
         public string ServiceType
         {
             get { return comboBoxServiceType.Text; }
-            set { comboBoxServiceType.Text = value; }
         }
 
         /// <summary>"As Needed", "Monthly", "Every 3 Months"... as ServiceDueFrequency reads and writes it.</summary>
@@ -38,7 +37,7 @@ namespace TelreRo.VehicleMaintenance
             set
             {
                 ServiceDueFrequency frequency = new ServiceDueFrequency(value ?? string.Empty);
-                numericUpDownTimePeriod.Value = Math.Min(numericUpDownTimePeriod.Maximum, frequency.TimePeriod);
+                numericUpDownTimePeriod.Value = VMUtilities.BoundedDecimalValue(frequency.TimePeriod, numericUpDownTimePeriod.Minimum, numericUpDownTimePeriod.Maximum);
                 comboBoxTimeUnit.SelectedItem = frequency.DateScheduleUnit.ToString();
             }
         }
@@ -46,20 +45,12 @@ namespace TelreRo.VehicleMaintenance
         public string OdometerFrequency
         {
             get { return Convert.ToInt64(numericUpDownOdometerFrequency.Value).ToString(CultureInfo.CurrentCulture); }
-            set
-            {
-                decimal distance;
-                if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out distance))
-                {
-                    numericUpDownOdometerFrequency.Value = Math.Max(0, Math.Min(numericUpDownOdometerFrequency.Maximum, distance));
-                }
-            }
+            set { numericUpDownOdometerFrequency.Value = VMUtilities.BoundedDecimalValue(value.ParseToInt64(false), numericUpDownOdometerFrequency.Minimum, numericUpDownOdometerFrequency.Maximum); }
         }
 
         public bool IsScheduled
         {
             get { return checkBoxSchedule.Checked; }
-            set { checkBoxSchedule.Checked = value; }
         }
 
         private void btnOk_Click(object sender, EventArgs e)

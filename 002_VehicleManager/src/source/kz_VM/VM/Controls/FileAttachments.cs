@@ -119,8 +119,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
             foreach (string path in paths)
             {
                 attachments.AddNew();
-                attachments.RecordType = RecordType;
-                attachments.RecordNumber = RecordNumber;
                 attachments.FileName = Path.GetFileName(path);
                 attachments.FileData = File.ReadAllBytes(path);
                 attachments.IsPicture = Array.IndexOf(pictureExtensions, Path.GetExtension(path).ToLowerInvariant()) >= 0;

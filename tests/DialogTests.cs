@@ -8,15 +8,12 @@ using TelreRo.VehicleManager.BLL;
 using VehicleManager.UserControls;
 using Xunit;
 
+using static VehicleManager.Tests.UiDriver;
+
 namespace VehicleManager.Tests
 {
     public class DialogTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void OptionsViewStoresTheChosenVolumeUnitAndSendsIt()
         {

@@ -101,7 +101,7 @@ namespace VehicleManager.Tests
             PERSONNELVIEW active = new PERSONNELVIEW();
             Assert.True(active.LoadActive());
             Assert.Equal(1, active.RowCount);
-            Assert.Equal(new PersonItem(ann, "Lee, Ann"), active.PersonItem);
+            Assert.Equal(ann, active.PersonItem.PersonnelID);
             Assert.Equal("Lee, Ann", active.PersonItem.DisplayName);
         }
 

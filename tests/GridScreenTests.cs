@@ -10,6 +10,8 @@ using VehicleManager.Presenters;
 using VehicleManager.UserControls;
 using Xunit;
 
+using static VehicleManager.Tests.UiDriver;
+
 namespace VehicleManager.Tests
 {
     /// <summary>
@@ -27,18 +29,6 @@ namespace VehicleManager.Tests
             form.Controls.Add(view);
             form.Show();
             return view;
-        }
-
-        static T Find<T>(Control view, string name) where T : Control => (T)view.Controls.Find(name, true)[0];
-
-        // ToolStripItem.PerformClick does not raise ItemClicked under Mono, so raise it as a mouse click does.
-        static void Click(Control view, string toolBar, string button)
-        {
-            var strip = Find<ToolStrip>(view, toolBar);
-            var item = strip.Items.Cast<ToolStripItem>().First(i => i.Text == button);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(item) });
-            Application.DoEvents();
         }
 
         // Types the file's path over the offered file name in the save dialog and accepts it.
@@ -73,6 +63,14 @@ namespace VehicleManager.Tests
             Click(view, "toolBarVendor", "Save");
             Assert.Equal("OF-2", Parts().PARTNUMBER);
 
+            // a second part with the same number is saved only once the user says yes
+            Click(view, "toolBarVendor", "New");
+            Find<TextBox>(view, "txtDescription").Text = "Air filter";
+            Find<TextBox>(view, "txtNumber").Text = "OF-2";
+            Dialogs(() => Click(view, "toolBarVendor", "Save"), Answer(DialogResult.Yes));
+            Saw("Duplicate Part Number");
+            Assert.Equal(2, Parts().RowCount);
+
             // reloading the grid does not subscribe the grid's events again
             Click(view, "toolBarVendor", "Refresh");
             Click(view, "toolBarVendor", "Refresh");
@@ -84,12 +82,11 @@ namespace VehicleManager.Tests
             view.EntryGridView.Rows[0].Selected = true;
             view.ConfirmDeletes = false;
             Click(view, "toolBarVendor", "Delete");
-            Assert.Equal(0, Parts().RowCount);
+            Assert.Equal(1, Parts().RowCount);
         }
 
-        // PartPresenter reports these refusals in message boxes, so they are checked on PART.Save itself.
         [Fact]
-        public void PartSaveRefusesDuplicatesAndStripsTheIdSuffixFromTheName()
+        public void PartNameIsSavedWithoutItsIdSuffix()
         {
             TestDatabase.Fresh();
             var part = new PART();
@@ -100,18 +97,6 @@ namespace VehicleManager.Tests
             part.PARTNAME = "Oil filter (" + part.PARTID + ")";
             part.Save();
             Assert.Equal("Oil filter", Parts().PARTNAME);
-
-            var other = new PART();
-            other.AddNew();
-            other.PARTNAME = "Air filter";
-            other.PARTNUMBER = "OF-1";
-            Assert.Throws<DuplicatePartNumberException>(() => other.Save());
-            other.PARTNAME = "Oil filter";
-            Assert.Throws<DuplicatePartNameAndNumberException>(() => other.Save());
-            other.PARTNAME = "Air filter";
-            other.ThrowErrorOnDuplicatePartNumber = false;
-            other.Save();
-            Assert.Equal(2, Parts().RowCount);
         }
 
         [Fact]
@@ -127,8 +112,8 @@ namespace VehicleManager.Tests
             new PartPresenter(view);
 
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
-            UiDriver.Dialogs(() => Click(view, "toolBarVendor", "Export"), SaveAs(file));
-            UiDriver.Saw("Export to...");
+            Dialogs(() => Click(view, "toolBarVendor", "Export"), SaveAs(file));
+            Saw("Export to...");
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(2, lines.Length);
             Assert.Contains("PARTNAME", lines[0].Split(','));

@@ -6,15 +6,12 @@ using TelreRo.VehicleManager.BLL;
 using VehicleManager.Forms;
 using Xunit;
 
+using static VehicleManager.Tests.UiDriver;
+
 namespace VehicleManager.Tests
 {
     public class ImportExportTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static string TempFile(string text)
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");

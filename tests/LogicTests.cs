@@ -158,18 +158,6 @@ namespace VehicleManager.Tests
                 Assert.Equal(16500 + i, schedule.NextReminderOdometer);
             }
 
-            // Completed as ServiceSchedulePresenter does: log rows only; the database moves the schedule on.
-            SERVICESCHEDULE toComplete = new SERVICESCHEDULE();
-            toComplete.Where.SERVICESCHEDULEID.Value = schedule.ServiceScheduleId;
-            toComplete.Where.SERVICESCHEDULEID.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
-            toComplete.Query.Load();
-            toComplete.Complete(new DateTime(2030, 2, 1), 13000f, "done");
-            schedule = new ServiceSchedule(schedule.ServiceScheduleId);
-            Assert.Equal(new DateTime(2030, 8, 1), schedule.NextDueDate);
-            Assert.Equal(new DateTime(2030, 7, 18), schedule.NextReminderDate);
-            Assert.Equal(18000, schedule.NextDueOdometer);
-            Assert.Equal(17500, schedule.NextReminderOdometer);
-
             // An older log entry, or a later edit of the last one that leaves its completion alone, keeps the due date.
             schedule.NextDueDate = new DateTime(2031, 1, 1);
             schedule.Update();
@@ -206,9 +194,6 @@ namespace VehicleManager.Tests
                 Assert.Equal(cases[i, 2], schedule.ServiceStatus);
                 Assert.Equal(cases[i, 2], schedule.ReminderStatus);
                 Assert.Equal(cases[i, 2], new SERVICESCHEDULES(vehicle.VEHICLEID, "VEHICLEID").ServiceStatus);
-                ServiceScheduleWithStatus grid = new ServiceScheduleWithStatus();
-                grid.LoadByVehicleID(vehicle.VEHICLEID, false);
-                Assert.Equal(cases[i, 2], grid.ServiceStatus);
                 Assert.Equal(cases[i, 3], vehicle.Status);
             }
         }

@@ -19,7 +19,7 @@ namespace VehicleManager.Tests
         private static readonly string folder = Path.Combine(Path.GetTempPath(), "vm-tests-" + Guid.NewGuid().ToString("N"));
         private static string template;
 
-        public static string Fresh()
+        public static void Fresh()
         {
             Directory.CreateDirectory(folder);
             AppSettings.Default.DBType = DatabaseType.Local;
@@ -37,7 +37,6 @@ namespace VehicleManager.Tests
             FuelEfficiencyCalculator.VolumeUnit = UnitOfMeasure.DefaultVolumeUnit;
             FuelEfficiencyCalculator.DistanceUnit = UnitOfMeasure.DefaultOdometerUnit;
             FuelEfficiencyCalculator.EfficiencyUnit = UnitOfMeasure.DefaultEfficiencyUnit;
-            return file;
         }
     }
 }

@@ -15,11 +15,12 @@ namespace VehicleManager.Tests
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
         // Mono's PerformClick raises only the item's Click, not the strip's ItemClicked that the views handle (a real click does).
+        // The button is named by its Name or its Text.
         public static void Click(Control view, string toolBar, string button)
         {
             ToolStrip strip = Find<ToolStrip>(view, toolBar);
             typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[button]) });
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[button] ?? strip.Items.Cast<ToolStripItem>().First(i => i.Text == button)) });
             Application.RaiseIdle(EventArgs.Empty);
         }
 

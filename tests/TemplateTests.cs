@@ -32,37 +32,6 @@ namespace VehicleManager.Tests
         }
 
         [Fact]
-        public void ServiceItemAddedAndEditedOnTheMasterScreenIsInTheSharedList()
-        {
-            TestDatabase.Fresh();
-            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
-            ServiceItemsViewControl view = new ServiceItemsViewControl();
-            using (Host(view))
-            {
-                new MasterServiceItemPresenter(view);
-
-                Click(view, "toolBarServiceItems", "toolBarButtonNew");
-                view.Description = "Brake Inspection";
-                view.ServiceType = "Inspection";
-                Click(view, "toolBarServiceItems", "toolBarButtonSave");
-
-                ServiceItem added = ApplicationModel.CurrentServiceItems.Cast<ServiceItem>().Single();
-                Assert.Equal("Brake Inspection", added.Description);
-                Assert.Equal("Inspection", added.ServiceType);
-                Assert.Equal("Every 6 Months", added.FrequencyTime);
-                Assert.Equal("1000", added.FrequencyOdometer);
-                Assert.Equal(DataEntryMode.EditOne, view.Mode);
-
-                view.Description = "Brake Service";
-                Click(view, "toolBarServiceItems", "toolBarButtonSave");
-
-                ServiceItem stored = new ServiceItemCollection(true).Cast<ServiceItem>().Single();
-                Assert.Equal("Brake Service", stored.Description);
-                Assert.Equal("Brake Service", ApplicationModel.CurrentServiceItems[0].Description);
-            }
-        }
-
-        [Fact]
         public void OnlyAServiceItemThatNothingUsesIsDeleted()
         {
             TestDatabase.Fresh();

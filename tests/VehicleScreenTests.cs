@@ -338,6 +338,13 @@ namespace VehicleManager.Tests
                 items.SelectedIndex = 0;
                 Click(schedule, "toolBar2", "toolBarButtonSave");
                 Assert.Equal(new[] { "Brake Inspection | Every 6 Months or 1000 Miles" }, Rows(Find<ListView>(schedule, "lvServiceScheduleEntries"), 2, 4));
+
+                // renamed on the master screen: stored, and the schedule tab's list follows
+                View(main, "serviceItemsToolStripMenuItem");
+                main.ServiceItemsView.Description = "Brake Service";
+                Click(main.ServiceItemsView, "toolBarServiceItems", "toolBarButtonSave");
+                Assert.Equal("Brake Service", new ServiceItemCollection(true).Cast<ServiceItem>().Single().Description);
+                Assert.Equal(new[] { "Brake Service" }, items.Items.Cast<ServiceItem>().Select(i => i.Description));
             }
         }
     }

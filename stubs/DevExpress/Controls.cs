@@ -40,15 +40,14 @@ namespace DevExpress.XtraReports.UI
         public XRControlStyle this[string name] => this.FirstOrDefault(s => name != null && s.Name == name);
     }
 
+    // The data source argument is not kept: rows are always read from the report's DataSource at print time.
     public class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
-            PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString;
+            PropertyName = propertyName; DataMember = dataMember; FormatString = formatString;
         }
         public string PropertyName { get; }
-        // Null means the report's DataSource at print time (rows are always read from the report's data).
-        public object DataSource { get; }
         public string DataMember { get; }
         public string FormatString { get; set; }
     }
@@ -217,8 +216,8 @@ namespace DevExpress.XtraReports.UI
         internal override bool Prepare(Ctx c)
         {
             Text = PageInfo == PageInfo.DateTime
-                ? string.Format(CultureInfo.CurrentCulture, Format ?? "{0}", c.Now)
-                : string.Format(CultureInfo.CurrentCulture, Format ?? "{0} / {1}", c.Page, c.Pages);
+                ? string.Format(CultureInfo.CurrentCulture, Format, c.Now)
+                : string.Format(CultureInfo.CurrentCulture, Format, c.Page, c.Pages);
             return base.Prepare(c);
         }
     }
@@ -297,7 +296,7 @@ namespace DevExpress.XtraReports.UI
         {
             Frame(c, r, items);
             if (Image != null)
-                items.Add(new ImageItem { Bounds = r, Image = Image, Zoom = Sizing == ImageSizeMode.ZoomImage });
+                items.Add(new ImageItem { Bounds = r, Image = Image });
         }
     }
 

@@ -13,21 +13,16 @@ namespace DevExpress.XtraBars
 {
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public class BarItem
     {
-        internal ToolStripItem Link;
         internal XtraPrinting.PrintingSystemCommand Command;
         public string Caption { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
         public event ItemClickEventHandler ItemClick;
-        internal void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+        internal void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs());
     }
 
     public class BarButtonItem : BarItem { }
@@ -45,17 +40,7 @@ namespace DevExpress.XtraBars
         public Collection<LinkPersistInfo> LinksPersistInfo { get; } = new Collection<LinkPersistInfo>();
 
         public void AddItem(BarItem item) =>
-            Strip.Items.Add(item.Link = new ToolStripButton(item.Caption, null, (s, e) => item.OnClick()) { Name = item.Name });
-    }
-
-    public class BarItems : Collection<BarItem>
-    {
-        // Removing an item (null is ignored) takes it off its toolbar.
-        protected override void RemoveItem(int index)
-        {
-            this[index].Link?.Owner?.Items.Remove(this[index].Link);
-            base.RemoveItem(index);
-        }
+            Strip.Items.Add(new ToolStripButton(item.Caption, null, (s, e) => item.OnClick()) { Name = item.Name });
     }
 }
 
@@ -79,7 +64,7 @@ namespace DevExpress.XtraPrinting.Preview
         public bool AutoSaveInRegistry { get; set; }
         public System.Windows.Forms.Control Form { get; set; }
         public List<Bar> Bars { get; } = new List<Bar>();
-        public BarItems Items { get; } = new BarItems();
+        public Collection<BarItem> Items { get; } = new Collection<BarItem>();
 
         public int GetNewItemId() => ++lastId;
 
@@ -121,7 +106,7 @@ namespace DevExpress.XtraPrinting.Preview
             Size = new Size(1000, 750);
             WindowState = FormWindowState.Maximized;
             Controls.Add(PrintControl);
-            new PrintBarManager { Form = PrintControl }.Initialize(PrintControl);
+            new PrintBarManager().Initialize(PrintControl);
         }
 
         // Form layout is not saved by this stand-in.

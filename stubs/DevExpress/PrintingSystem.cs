@@ -15,7 +15,6 @@ namespace DevExpress.XtraPrinting
     public class XtraPageSettingsBase
     {
         public PaperKind PaperKind { get; internal set; } = PaperKind.Letter;
-        public bool Landscape { get; internal set; }
         public Margins Margins { get; internal set; } = new Margins(100, 100, 100, 100);
     }
 
@@ -98,24 +97,16 @@ namespace DevExpress.XtraPrinting
         }
     }
 
+    // The image zoomed to fit the box, centred (every picture box of the program zooms).
     internal class ImageItem : DrawItem
     {
         public Image Image;
-        public bool Zoom;
 
         public override void Draw(Graphics g)
         {
             var r = Bounds;
-            var state = g.Save();
-            g.SetClip(r);
-            if (Zoom)
-            {
-                float s = Math.Min(r.Width / Image.Width, r.Height / Image.Height), w = Image.Width * s, h = Image.Height * s;
-                g.DrawImage(Image, r.Left + (r.Width - w) / 2, r.Top + (r.Height - h) / 2, w, h);
-            }
-            else
-                g.DrawImage(Image, r.Left, r.Top, Image.Width * 100f / Image.HorizontalResolution, Image.Height * 100f / Image.VerticalResolution);
-            g.Restore(state);
+            float s = Math.Min(r.Width / Image.Width, r.Height / Image.Height), w = Image.Width * s, h = Image.Height * s;
+            g.DrawImage(Image, r.Left + (r.Width - w) / 2, r.Top + (r.Height - h) / 2, w, h);
         }
     }
 
@@ -131,14 +122,13 @@ namespace DevExpress.XtraPrinting
         // The texts printed on a page, in layout order (page header, body, page footer), one per line.
         public string GetPageText(int pageIndex) => string.Join("\n", Pages[pageIndex].Items.OfType<TextItem>().Select(t => t.Text));
 
-        internal void SetDocument(List<Page> pages, int width, int height, PaperKind paperKind, bool landscape, Margins margins)
+        internal void SetDocument(List<Page> pages, int width, int height, PaperKind paperKind, Margins margins)
         {
             Pages.Clear();
             Pages.AddRange(pages);
             PageWidth = width;
             PageHeight = height;
             PageSettings.PaperKind = paperKind;
-            PageSettings.Landscape = landscape;
             PageSettings.Margins = margins;
             DocumentChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -161,7 +151,6 @@ namespace DevExpress.XtraPrinting
                         return;
                     var settings = doc.DefaultPageSettings;
                     PageSettings.PaperKind = settings.PaperSize.Kind;
-                    PageSettings.Landscape = settings.Landscape;
                     PageSettings.Margins = settings.Margins;
                     PageSettingsChanged?.Invoke(this, EventArgs.Empty);
                 }

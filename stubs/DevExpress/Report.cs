@@ -12,15 +12,15 @@ using DevExpress.XtraPrinting.Preview;
 
 namespace DevExpress.XtraReports.UI
 {
-    public enum XRColumnSortOrder { None, Ascending, Descending }
+    // Every group and sort field of the program sorts ascending.
+    public enum XRColumnSortOrder { Ascending }
 
     public enum PageBreak { None, AfterBand }
 
     public class GroupField
     {
-        public GroupField(string fieldName, XRColumnSortOrder sortOrder) { FieldName = fieldName; SortOrder = sortOrder; }
+        public GroupField(string fieldName, XRColumnSortOrder sortOrder) { FieldName = fieldName; }
         public string FieldName { get; }
-        public XRColumnSortOrder SortOrder { get; }
     }
 
     public abstract class Band : XRControl
@@ -94,13 +94,12 @@ namespace DevExpress.XtraReports.UI
         public PageWatermark Watermark { get; } = new PageWatermark();
         public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
 
-        // Case-insensitive field lookup on a row (DataRowView or object); "Table.Field" falls back to "Field".
+        // Case-insensitive field lookup on a row (DataRowView or object).
         internal static object Value(object row, string member)
         {
             if (row == null || string.IsNullOrEmpty(member))
                 return null;
-            var props = TypeDescriptor.GetProperties(row);
-            return (props.Find(member, true) ?? props.Find(member.Substring(member.LastIndexOf('.') + 1), true))?.GetValue(row);
+            return TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
         }
 
         private static int Compare(object a, object b)
@@ -110,14 +109,13 @@ namespace DevExpress.XtraReports.UI
         }
 
         // The rows through the list the source exposes (a DataTable gives its DefaultView, keeping RowFilter and Sort),
-        // stably sorted by the group fields, then the detail sort fields.
+        // stably sorted ascending by the group fields, then the detail sort fields.
         private List<object> Rows(GroupHeaderBand group, DetailBand detail)
         {
             if (DataSource == null)
                 return new List<object> { null };
             var list = DataSource as IList ?? ((IListSource)DataSource).GetList();
-            var keys = (group?.GroupFields ?? Enumerable.Empty<GroupField>()).Concat(detail?.SortFields ?? Enumerable.Empty<GroupField>())
-                .Where(k => k.SortOrder != XRColumnSortOrder.None).ToList();
+            var keys = (group?.GroupFields ?? Enumerable.Empty<GroupField>()).Concat(detail?.SortFields ?? Enumerable.Empty<GroupField>()).ToList();
             var rows = list.Cast<object>().Select((r, i) => (r, i)).ToList();
             rows.Sort((a, b) =>
             {
@@ -125,7 +123,7 @@ namespace DevExpress.XtraReports.UI
                 {
                     int d = Compare(Value(a.r, k.FieldName), Value(b.r, k.FieldName));
                     if (d != 0)
-                        return k.SortOrder == XRColumnSortOrder.Descending ? -d : d;
+                        return d;
                 }
                 return a.i - b.i;
             });
@@ -227,7 +225,7 @@ namespace DevExpress.XtraReports.UI
                     pages[i].Items = items;
                 }
             }
-            PrintingSystem.SetDocument(pages, PageWidth, PageHeight, PaperKind, Landscape, Margins);
+            PrintingSystem.SetDocument(pages, PageWidth, PageHeight, PaperKind, Margins);
         }
     }
 

@@ -44,7 +44,6 @@ namespace Krypton.Toolkit
         /// <summary>Side of the text the check box is drawn on.</summary>
         public VisualOrientation CheckPosition
         {
-            get => CheckAlign == ContentAlignment.MiddleRight ? VisualOrientation.Right : VisualOrientation.Left;
             set => CheckAlign = value == VisualOrientation.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
         }
     }

@@ -30,9 +30,8 @@ namespace Krypton.Toolkit
         public string DefaultText { get; set; } = "";
         public PaletteState StateCommon { get; }
 
-        public event EventHandler SearchClicked;
-
-        protected virtual void OnSearchClicked(EventArgs e) => SearchClicked?.Invoke(this, e);
+        // Never raised: the box has no search glyph to click.
+        public event EventHandler SearchClicked { add { } remove { } }
 
         protected override void OnEnter(EventArgs e)
         {

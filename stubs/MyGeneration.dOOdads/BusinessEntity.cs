@@ -1,28 +1,21 @@
 // Stand-in for MyGeneration.dOOdads BusinessEntity: the loaded DataTable, the current row, iteration and typed column access.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 
 namespace MyGeneration.dOOdads
 {
     public abstract class BusinessEntity
     {
-        private string connectionString;
         private DataTable table;
         private DataRow row;
         private DataRow[] rows = new DataRow[0];
         private int position;
         private DynamicQuery query;
 
-        public virtual string ConnectionString
-        {
-            get { return connectionString ?? ConfigurationManager.AppSettings["dbConnection"]; }
-            set { connectionString = value; }
-        }
-
-        public virtual string QuerySource { get; set; }
-        public virtual string MappingName { get; set; }
+        public string ConnectionString { get; set; }
+        public string QuerySource { get; set; }
+        public string MappingName { get; set; }
 
         public DynamicQuery Query
         {
@@ -81,8 +74,6 @@ namespace MyGeneration.dOOdads
 
         public virtual bool LoadAll()
         {
-            if (GetInsertCommand() == null)
-                return Query.Load();
             return Load(Fill("SELECT * FROM PL_" + QuerySource.ToUpperInvariant(), new IDataParameter[0]));
         }
 
@@ -95,18 +86,18 @@ namespace MyGeneration.dOOdads
             row = r;
         }
 
-        public virtual void MarkAsDeleted()
+        public void MarkAsDeleted()
         {
             row.Delete();
         }
 
-        public virtual void RejectChanges()
+        public void RejectChanges()
         {
             if (table != null)
                 table.RejectChanges();
         }
 
-        public virtual void AcceptChanges()
+        public void AcceptChanges()
         {
             if (table != null)
                 table.AcceptChanges();
@@ -125,8 +116,6 @@ namespace MyGeneration.dOOdads
         {
             if (table == null)
                 return;
-            if (query != null && query.HasResultColumns)
-                throw new InvalidOperationException("Cannot save " + QuerySource + " loaded with selected result columns.");
             var changed = new List<DataRow>();
             foreach (DataRow r in table.Rows)
                 if (r.RowState != DataRowState.Unchanged)
@@ -151,6 +140,14 @@ namespace MyGeneration.dOOdads
         internal abstract DataTable Fill(string sql, IEnumerable<IDataParameter> parameters);
         internal abstract void SaveRows(IList<DataRow> changed);
 
+        // A copy of a generated parameter, as an input.
+        internal static IDataParameter InputCopy(IDataParameter p)
+        {
+            var q = (IDataParameter)((ICloneable)p).Clone();
+            q.Direction = ParameterDirection.Input;
+            return q;
+        }
+
         // Replaces the loaded table and positions on its first row.
         internal bool Load(DataTable loaded)
         {
@@ -161,7 +158,7 @@ namespace MyGeneration.dOOdads
         }
 
         public bool IsColumnNull(string columnName) { return row == null || row.IsNull(columnName); }
-        public virtual void SetColumnNull(string columnName) { row[columnName] = DBNull.Value; }
+        public void SetColumnNull(string columnName) { row[columnName] = DBNull.Value; }
         public void SetColumn(string columnName, object value) { row[columnName] = value ?? DBNull.Value; }
 
         protected int Getint(string c) { return (int)row[c]; }

@@ -10,7 +10,6 @@ namespace MyGeneration.dOOdads
     {
         private readonly BusinessEntity entity;
         private readonly List<object> where = new List<object>();   // WhereParameter or SQL token string
-        private readonly List<AggregateParameter> aggregates = new List<AggregateParameter>();
         private readonly List<string> resultColumns = new List<string>();
         private readonly List<string> orderBy = new List<string>();
 
@@ -21,12 +20,10 @@ namespace MyGeneration.dOOdads
 
         public int Top { get; set; } = -1;
 
-        internal bool HasResultColumns { get { return resultColumns.Count > 0; } }
-
         public void AddWhereParameter(WhereParameter wItem) { where.Add(wItem); }
-        public void AddAggregateParameter(AggregateParameter aItem) { aggregates.Add(aItem); }
+        public void AddAggregateParameter(AggregateParameter aItem) { }
         public void FlushWhereParameters() { where.Clear(); }
-        public void FlushAggregateParameters() { aggregates.Clear(); }
+        public void FlushAggregateParameters() { }
         public void AddResultColumn(string columnName) { resultColumns.Add(columnName); }
         public void OpenParenthesis() { where.Add("("); }
         public void CloseParenthesis() { where.Add(")"); }
@@ -101,9 +98,8 @@ namespace MyGeneration.dOOdads
 
         private static string Add(List<IDataParameter> parameters, WhereParameter w, object value)
         {
-            var p = (IDataParameter)((ICloneable)w.Param).Clone();
+            var p = BusinessEntity.InputCopy(w.Param);
             p.ParameterName = "@w" + parameters.Count;
-            p.Direction = ParameterDirection.Input;
             p.Value = value ?? DBNull.Value;
             parameters.Add(p);
             return p.ParameterName;

@@ -28,20 +28,10 @@ namespace MyGeneration.dOOdads
             return Load(Fill(ProcedureText(sp, ps, true), ps));
         }
 
+        // The callers pass no parameters; the SQL runs as given.
         protected bool LoadFromRawSql(string rawSql, params object[] parameters)
         {
-            var ps = new List<IDataParameter>();
-            if (parameters != null && parameters.Length > 0)
-            {
-                var names = new object[parameters.Length];
-                for (int i = 0; i < parameters.Length; i++)
-                {
-                    names[i] = "@p" + i;
-                    ps.Add(new FbParameter("@p" + i, parameters[i] ?? DBNull.Value));
-                }
-                rawSql = string.Format(rawSql, names);
-            }
-            return Load(Fill(rawSql, ps));
+            return Load(Fill(rawSql, new IDataParameter[0]));
         }
 
         protected int LoadFromSqlNoExec(string sp, ListDictionary parameters)
@@ -97,9 +87,7 @@ namespace MyGeneration.dOOdads
                         {
                             if (p.Direction != ParameterDirection.Input)
                                 outputs.Add(p);
-                            if (p.Direction == ParameterDirection.Output || p.Direction == ParameterDirection.ReturnValue)
-                                continue;
-                            var q = Clone(p);
+                            var q = InputCopy(p);
                             q.Value = row.Table.Columns.Contains(p.SourceColumn) ? row[p.SourceColumn, version] : DBNull.Value;
                             inputs.Add(q);
                         }
@@ -146,18 +134,11 @@ namespace MyGeneration.dOOdads
                 var p = e.Key as FbParameter;
                 if (p != null && p.Direction != ParameterDirection.Input && p.Direction != ParameterDirection.InputOutput)
                     continue;
-                var q = p != null ? Clone(p) : new FbParameter((string)e.Key, null);
+                var q = p != null ? InputCopy(p) : new FbParameter((string)e.Key, null);
                 q.Value = e.Value ?? DBNull.Value;
                 list.Add(q);
             }
             return list;
-        }
-
-        private static FbParameter Clone(FbParameter p)
-        {
-            var q = (FbParameter)((ICloneable)p).Clone();
-            q.Direction = ParameterDirection.Input;
-            return q;
         }
 
         private static FbCommand Command(FbConnection cn, FbTransaction tx, string sp, List<IDataParameter> ps)

@@ -6,12 +6,12 @@ namespace MyGeneration.dOOdads
     public class WhereParameter
     {
         public enum Operand { Equal = 1, NotEqual, LessThan, Between }
-        public enum Conj { And = 1, Or = 2, UseDefault = 3 }
+        public enum Conj { And = 1, Or = 2 }
         public enum Dir { ASC = 1, DESC = 2 }
 
         private object value;
         private Operand op = Operand.Equal;
-        private Conj conj = Conj.UseDefault;
+        private Conj conj = Conj.And;
         private object betweenBegin;
         private object betweenEnd;
 

@@ -1,4 +1,8 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.Utils;
@@ -70,6 +74,16 @@ namespace TelreRo.Common
                 control.SizeF = new SizeF(width - control.LocationFloat.X, control.SizeF.Height);
             foreach (XRControl control in RightAlignedControls)
                 control.LocationFloat = new PointFloat(width - control.SizeF.Width, control.LocationFloat.Y);
+        }
+
+        /// <summary>Sum of a column over the rows of the report's data source that the filter keeps (all rows without one).</summary>
+        protected decimal Sum(string column, Func<DataRowView, bool> filter = null)
+        {
+            decimal total = 0;
+            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
+                if ((filter == null || filter(row)) && !(row[column] is DBNull))
+                    total += Convert.ToDecimal(row[column]);
+            return total;
         }
 
         /// <summary>Portrait size of PaperKind in hundredths of an inch: the common kinds, else the printer's paper list, else Letter.</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -84,23 +83,13 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private void ShowTotals(string VehicleID, XRTableCell distance, XRTableCell business, XRTableCell personal, XRTableCell businessShare)
         {
-            decimal totalDistance = 0, totalBusiness = 0, totalPersonal = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-                if (VehicleID == null || row["VEHICLEID"].ToString() == VehicleID)
-                {
-                    totalDistance += Value(row, "ODOMETERCHANGE");
-                    totalBusiness += Value(row, "BUSINESSODOMETERCHANGE");
-                    totalPersonal += Value(row, "PERSONALODOMETERCHANGE");
-                }
+            Func<DataRowView, bool> ofVehicle = row => VehicleID == null || row["VEHICLEID"].ToString() == VehicleID;
+            decimal totalDistance = Sum("ODOMETERCHANGE", ofVehicle), totalBusiness = Sum("BUSINESSODOMETERCHANGE", ofVehicle);
+            decimal totalPersonal = Sum("PERSONALODOMETERCHANGE", ofVehicle);
             distance.Text = totalDistance.ToString("n1");
             business.Text = totalBusiness.ToString("n1");
             personal.Text = totalPersonal.ToString("n1");
             businessShare.Text = totalDistance > 0 ? (totalBusiness / totalDistance).ToString("p1") : string.Empty;
-        }
-
-        private static decimal Value(DataRowView row, string column)
-        {
-            return row[column] is DBNull ? 0 : Convert.ToDecimal(row[column]);
         }
 
         private void Distance_BeforePrint(object sender, CancelEventArgs e)

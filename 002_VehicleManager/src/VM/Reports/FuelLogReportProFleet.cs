@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -107,22 +106,11 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private void VehicleDistance_BeforePrint(object sender, CancelEventArgs e)
         {
-            decimal distance = 0, volume = 0, cost = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-                if (row["VEHICLEID"].ToString() == VehicleDistance.Text)
-                {
-                    distance += Value(row, "ODOMETERCHANGE");
-                    volume += Value(row, "VOLUME");
-                    cost += Value(row, "TOTAL");
-                }
-            VehicleDistance.Text = distance.ToString("n1");
-            VehicleVolume.Text = volume.ToString("n2");
-            VehicleCost.Text = string.Format(UnitOfMeasure.CurrencyFormatString, cost);
-        }
-
-        private static decimal Value(DataRowView row, string column)
-        {
-            return row[column] is DBNull ? 0 : Convert.ToDecimal(row[column]);
+            string vehicleID = VehicleDistance.Text;
+            Func<DataRowView, bool> ofVehicle = row => row["VEHICLEID"].ToString() == vehicleID;
+            VehicleDistance.Text = Sum("ODOMETERCHANGE", ofVehicle).ToString("n1");
+            VehicleVolume.Text = Sum("VOLUME", ofVehicle).ToString("n2");
+            VehicleCost.Text = string.Format(UnitOfMeasure.CurrencyFormatString, Sum("TOTAL", ofVehicle));
         }
 
         #region Component Designer generated code

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -81,21 +80,11 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private void ShowTotals(string StateProvince, string FuelGrade, XRTableCell volume, XRTableCell cost, XRTableCell pricePerUnit)
         {
-            decimal totalVolume = 0, totalCost = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-                if (StateProvince == null || row["STATEPROVINCE"].ToString() == StateProvince && row["FUELGRADE"].ToString() == FuelGrade)
-                {
-                    totalVolume += Value(row, "VOLUME");
-                    totalCost += Value(row, "TOTAL");
-                }
+            Func<DataRowView, bool> ofGroup = row => StateProvince == null || row["STATEPROVINCE"].ToString() == StateProvince && row["FUELGRADE"].ToString() == FuelGrade;
+            decimal totalVolume = Sum("VOLUME", ofGroup), totalCost = Sum("TOTAL", ofGroup);
             volume.Text = totalVolume.ToString("n2");
             cost.Text = string.Format(UnitOfMeasure.CurrencyFormatString, totalCost);
             pricePerUnit.Text = totalVolume > 0 ? string.Format(UnitOfMeasure.CurrencyFormatString, totalCost / totalVolume) : string.Empty;
-        }
-
-        private static decimal Value(DataRowView row, string column)
-        {
-            return row[column] is DBNull ? 0 : Convert.ToDecimal(row[column]);
         }
 
         private void Volume_BeforePrint(object sender, CancelEventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -87,23 +86,12 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private void ShowTotals(string VehicleID, XRTableCell distance, XRTableCell volume, XRTableCell cost, XRTableCell efficiency)
         {
-            decimal totalDistance = 0, totalVolume = 0, totalCost = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-                if (VehicleID == null || row["VEHICLEID"].ToString() == VehicleID)
-                {
-                    totalDistance += Value(row, "ODOMETERCHANGE");
-                    totalVolume += Value(row, "VOLUME");
-                    totalCost += Value(row, "TOTAL");
-                }
+            Func<DataRowView, bool> ofGroup = row => VehicleID == null || row["VEHICLEID"].ToString() == VehicleID;
+            decimal totalDistance = Sum("ODOMETERCHANGE", ofGroup), totalVolume = Sum("VOLUME", ofGroup), totalCost = Sum("TOTAL", ofGroup);
             distance.Text = totalDistance.ToString("n1");
             volume.Text = totalVolume.ToString("n2");
             cost.Text = string.Format(UnitOfMeasure.CurrencyFormatString, totalCost);
             efficiency.Text = totalDistance > 0 && totalVolume > 0 ? FuelEfficiencyCalculator.GetEfficiencyValue(totalDistance, totalVolume).ToString("n1") : string.Empty;
-        }
-
-        private static decimal Value(DataRowView row, string column)
-        {
-            return row[column] is DBNull ? 0 : Convert.ToDecimal(row[column]);
         }
 
         private void Distance_BeforePrint(object sender, CancelEventArgs e)

@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -82,14 +80,8 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private void TotalQuantity_BeforePrint(object sender, CancelEventArgs e)
         {
-            decimal quantity = 0, value = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-            {
-                quantity += row["QUANTITY"] is DBNull ? 0 : Convert.ToDecimal(row["QUANTITY"]);
-                value += row["SubTotal"] is DBNull ? 0 : Convert.ToDecimal(row["SubTotal"]);
-            }
-            TotalQuantity.Text = quantity.ToString("n2");
-            TotalValue.Text = string.Format(UnitOfMeasure.CurrencyFormatString, value);
+            TotalQuantity.Text = Sum("QUANTITY").ToString("n2");
+            TotalValue.Text = string.Format(UnitOfMeasure.CurrencyFormatString, Sum("SubTotal"));
         }
 
         #region Component Designer generated code

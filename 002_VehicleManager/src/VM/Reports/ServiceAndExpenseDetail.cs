@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -98,11 +96,7 @@ namespace TelreRo.VehicleMaintenance.Reports
         /// </summary>
         private string Total(string VehicleID)
         {
-            decimal total = 0;
-            foreach (DataRowView row in (DataSource as IList) ?? ((IListSource)DataSource).GetList())
-                if ((VehicleID == null || row["VEHICLEID"].ToString() == VehicleID) && !(row["EXPENSE_AMOUNT"] is DBNull))
-                    total += Convert.ToDecimal(row["EXPENSE_AMOUNT"]);
-            return string.Format(UnitOfMeasure.CurrencyFormatString, total);
+            return string.Format(UnitOfMeasure.CurrencyFormatString, Sum("EXPENSE_AMOUNT", row => VehicleID == null || row["VEHICLEID"].ToString() == VehicleID));
         }
 
         private void VehicleTotal_BeforePrint(object sender, CancelEventArgs e)

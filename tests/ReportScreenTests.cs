@@ -15,7 +15,7 @@ namespace VehicleManager.Tests
     {
         private MainView main;
         private ReportView screen;
-        private DateTime begin = new DateTime(2024, 1, 15);
+        private DateTime begin = new DateTime(2024, 1, 1);
 
         // The Reports screen of a fresh main window, opened as its menu does, on the small fleet of ReportTests.
         private void Open()
@@ -35,6 +35,8 @@ namespace VehicleManager.Tests
             main?.Dispose();
             UiDriver.Detach();
         }
+
+        private static string Money(decimal value) => string.Format(UnitOfMeasure.CurrencyFormatString, value);
 
         private T Find<T>(string name) where T : Control => (T)screen.Controls.Find(name, true)[0];
 
@@ -85,44 +87,52 @@ namespace VehicleManager.Tests
         public void VehicleReportsShowTheActiveVehicles()
         {
             Open();
-            Shows("Vehicle List", "T-1", "V-2", "!X-3");
-            Shows("Vehicle Information", "T-1", "Transit", "V-2", "Sienna", "!X-3");
+            Shows("Vehicle List", "T-1", "2019", "Ford", "Transit", "VIN1", "PLATE1", "10,650.0", "Doe, John", "V-2", "Toyota", "Roe, Jane", "!X-3");
+            Shows("Vehicle Information", "T-1", "Truck", "Workshop", "Doe, John", "Manual", Money(1200), "V-2", "Van", "Sales", "!X-3");
             Shows("Vehicles by Type", "Truck", "T-1", "Van", "V-2", "!X-3");
-            Shows("Vehicles by Department", "Sales", "V-2", "Workshop", "T-1", "!X-3");
-            Shows("License and Insurance", "V-2", "T-1", "PLATE1", "03/01/2030", "!X-3");
-            Shows("Parts List (grouped by vehicle)", "T-1", "Oil Filter", "V-2", "Wiper Blade", "!X-3");
+            Shows("Vehicles by Department", "Department: Sales", "V-2", "Department: Workshop", "T-1", "!X-3");
+            Shows("License and Insurance", "V-2", "T-1", "PLATE1", "03/01/2030", "02/01/2030", "!X-3");
+            Shows("Parts List (grouped by vehicle)", "T-1: 2019 Ford Transit (VIN1)", "Oil Filter", "Zeta Parts", "V-2: 2021 Toyota Sienna (VIN2)", "Wiper Blade", "!X-3");
             Shows("Service Reminders", "(T-1)", "Oil Change", "(V-2)", "Tire Rotation", "!X-3");
-            Shows("Service Schedules", "(T-1)", "Oil Change", "(V-2)", "Tire Rotation", "!X-3", "!" + DateTime.Today.AddDays(100).ToString("d"));
+            Shows("Service Schedules", "2019 Ford Transit (T-1)", "Current Odometer: 10,650.0", DateTime.Today.AddDays(10).ToString("d"), "15,000", "Oil Change",
+                "2021 Toyota Sienna (V-2)", "Tire Rotation", "02/01/2024", "!X-3", "!" + DateTime.Today.AddDays(100).ToString("d"));
         }
 
         [Fact]
         public void ServiceAndFuelReportsShowTheEntriesOfTheChosenDates()
         {
             Open();
-            Shows("Service and Expense Detail", "(V-2)", "Rotation labor", "!(T-1)");
-            Shows("Service and Expense Summary", "(V-2)", "Tire Rotation", "!(T-1)");
-            Shows("Fuel Log Details", "01/15/2024 - ", "T-1", "01/20/2024", "02/01/2024", "!01/05/2024", "!V-2");
-            Shows("Fuel Log Summary by Vehicle", "T-1", "!V-2");
-            Shows("Fuel Log Summary by Driver", "Doe, John", "!Roe, Jane");
-            Shows("Fuel Log Summary by State/Province", "Texas", "Regular", "!Diesel");
-            Shows("Vehicle Usage Summary", "T-1", "!V-2");
+            Shows("Service and Expense Detail", "2019 Ford Transit (T-1)", "Oil Change", "Labor", "Oil change labor", Money(40), "Filters", "2.00", Money(10),
+                Money(20), "Vehicle Total:", Money(60), "2021 Toyota Sienna (V-2)", "Rotation labor", Money(25), "Report Total:", Money(85), "!06/01/2023");
+            Shows("Service and Expense Summary", "2019 Ford Transit (T-1)", "01/10/2024", "10,000.0", "Oil Change", "Synthetic oil", Money(60),
+                "Vehicle Total:", Money(60), "2021 Toyota Sienna (V-2)", "Tire Rotation", Money(25), "Report Total:", Money(85), "!06/01/2023");
+            Shows("Fuel Log Details", "01/01/2024 - ", "T-1", "2019 Ford Transit (VIN1)", "01/05/2024", "10,300.0", "300.0", "10.00", Money(30), "Doe, John",
+                "Ohio", "Regular", "Yes", "02/01/2024", "N/A", "Vehicle Total:", "650.0", "24.00", Money(74), "V-2", "Texas", "Diesel", "Vehicle Total:",
+                "400.0", "20.00", Money(70), "!12/28/2023");
+            Shows("Fuel Log Summary by Vehicle", "T-1", "2019 Ford Transit (VIN1)", "10,550.0", "550.0", "20.00", Money(62), "27.5", "V-2", "400.0", "20.00",
+                Money(70), "20.0", "Total:", "950.0", "40.00", Money(132));
+            Shows("Fuel Log Summary by Driver", "Doe, John", "550.0", "20.00", Money(62), "27.5", "Roe, Jane", "400.0", "Total:", "950.0");
+            Shows("Fuel Log Summary by State/Province", "Ohio", "Regular", "10.00", Money(30), Money(3), "Texas", "Diesel", "20.00", Money(70), Money(3.5m),
+                "Texas", "Regular", "10.00", Money(32), Money(3.2m), "Total:", "40.00", Money(132), Money(3.3m));
+            Shows("Vehicle Usage Summary", "T-1", "650.0", "400.0", "250.0", (400m / 650m).ToString("p1"), "V-2", "400.0", "400.0", "0.0", 1m.ToString("p1"),
+                "Total:", "1,050.0", "800.0", "250.0");
         }
 
         [Fact]
         public void DirectoryReportsListPeopleVendorsContactsAndParts()
         {
             Open();
-            Shows("Personnel List", "Doe, John", "Roe, Jane", "!Former");
+            Shows("Personnel List", "Doe, John", "P-1", "555-0101", "Roe, Jane", "P-2", "!Former");
             Shows("Vendor Addresses", "Acme Garage", "Austin", "Zeta Parts", "Dayton");
-            Shows("Vendor Contacts", "Brown", "Zeta Parts", "Smith", "Acme Garage");
-            Shows("Parts List (Master)", "Oil Filter", "Zeta Parts", "Wiper Blade", "Missing Vendor Name");
+            Shows("Vendor Contacts", "Brown", "Bob", "Zeta Parts", "Smith", "Ann", "Acme Garage", "ann@acme.example");
+            Shows("Parts List (Master)", "Oil Filter", "OF-1", "Zeta Parts", "4.00", Money(10), Money(40), "Wiper Blade", "Missing Vendor Name", Money(30),
+                "Total:", "6.00", Money(70));
         }
 
         [Fact]
         public void VehicleFilterNarrowsEachVehicleReportToThatVehicle()
         {
             Open();
-            begin = new DateTime(2024, 1, 1);
             Shows("Vehicle List", "T-1", "V-2");
             ComboBox vehicles = Find<ComboBox>("kryptonComboBoxVehicle");
             string text = Show(() => vehicles.SelectedValue = 2);

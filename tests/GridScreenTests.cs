@@ -1,13 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.Common.Forms.Controls;
-using TelreRo.VehicleMaintenance.UserControls;
 using TelreRo.VehicleManager.BLL;
-using VehicleManager.Presenters;
-using VehicleManager.UserControls;
+using VehicleManager.Forms;
 using Xunit;
 
 using static VehicleManager.Tests.UiDriver;
@@ -19,16 +16,20 @@ namespace VehicleManager.Tests
     /// </summary>
     public class GridScreenTests : IDisposable
     {
-        readonly Form form = new Form { Width = 1000, Height = 700 };
+        MainView main;
 
-        public void Dispose() => form.Dispose();
-
-        T Host<T>(T view) where T : Control
+        public void Dispose()
         {
-            view.Dock = DockStyle.Fill;
-            form.Controls.Add(view);
-            form.Show();
-            return view;
+            main?.Dispose();
+            Detach();
+        }
+
+        // The main window, on the screen that the View menu item opens.
+        MainView Open(string menuItem)
+        {
+            main = Start();
+            View(main, menuItem);
+            return main;
         }
 
         // Types the file's path over the offered file name in the save dialog and accepts it.
@@ -49,8 +50,7 @@ namespace VehicleManager.Tests
         public void PartIsAddedEditedAndDeletedThroughThePartsView()
         {
             TestDatabase.Fresh();
-            var view = Host(new PartView());
-            new PartPresenter(view);
+            var view = Open("partsToolStripMenuItem").PartView;
 
             Click(view, "toolBarVendor", "New");
             Find<TextBox>(view, "txtDescription").Text = "Oil filter";
@@ -108,8 +108,7 @@ namespace VehicleManager.Tests
             part.PARTNAME = "Brake pad, front";
             part.PARTNUMBER = "BP-7";
             part.Save();
-            var view = Host(new PartView());
-            new PartPresenter(view);
+            var view = Open("partsToolStripMenuItem").PartView;
 
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
             Dialogs(() => Click(view, "toolBarVendor", "Export"), SaveAs(file));
@@ -124,8 +123,7 @@ namespace VehicleManager.Tests
         public void PersonWithALicenceExpiryIsAddedThroughThePersonnelView()
         {
             TestDatabase.Fresh();
-            var view = Host(new PersonnelView());
-            new PersonnelPresenter(view);
+            var view = Open("personnelToolStripMenuItem").PersonnelView;
 
             Click(view, "toolBarPersonnel", "New");
             Assert.Equal(1, view.GridViewCount);
@@ -155,9 +153,7 @@ namespace VehicleManager.Tests
             stranger.VENDOR_ID = bolt.VENDORID;
             stranger.Save();
 
-            var view = Host(new VendorsView());
-            new ContactPresenter(view.ContactsView);
-            new VendorPresenter(view);
+            var view = Open("vendorsToolStripMenuItem").VendorsView;
             Click(view, "toolBarVendor", "New");
             Find<TextBox>(view, "txtCompanyName").Text = "Acme";
             Click(view, "toolBarVendor", "Save");

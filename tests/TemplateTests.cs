@@ -4,14 +4,14 @@ using System.Windows.Forms;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.UserControls;
 using TelreRo.VehicleManager.BLL;
-using VehicleManager.Presenters;
+using VehicleManager.Forms;
 using VehicleManager.Views;
 using Xunit;
 using static VehicleManager.Tests.UiDriver;
 
 namespace VehicleManager.Tests
 {
-    public class TemplateTests
+    public class TemplateTests : IDisposable
     {
         private static ServiceItem NewServiceItem(string description)
         {
@@ -23,12 +23,9 @@ namespace VehicleManager.Tests
             return item;
         }
 
-        private static Form Host(Control view)
+        public void Dispose()
         {
-            Form host = new Form();
-            host.Controls.Add(view);
-            host.Show();
-            return host;
+            Detach();
         }
 
         [Fact]
@@ -56,11 +53,10 @@ namespace VehicleManager.Tests
             templateItem.ServiceItemId = templated.ServiceItemId;
             templateItem.Update();
 
-            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
-            ServiceItemsViewControl view = new ServiceItemsViewControl();
-            using (Host(view))
+            using (MainView main = Start())
             {
-                new MasterServiceItemPresenter(view);
+                View(main, "serviceItemsToolStripMenuItem");
+                ServiceItemsViewControl view = main.ServiceItemsView;
                 // in list order: after a delete the next item moves into the selected row and must be the one shown
                 foreach (ServiceItem item in new[] { unused, logged, templated })
                 {
@@ -83,7 +79,6 @@ namespace VehicleManager.Tests
         {
             TestDatabase.Fresh();
             ServiceItem oilChange = NewServiceItem("Oil Change");
-            ApplicationModel.CurrentServiceItems = new ServiceItemCollection(true);
             Vehicle vehicle = new Vehicle();
             vehicle.ODOMETERREADING = 12000f;
             vehicle.Save();
@@ -95,11 +90,10 @@ namespace VehicleManager.Tests
             service.ODOMETERREADING = service.COMPLETIONODOMETERREADING = 10000f;
             service.Save();
 
-            ServiceTemplatesView view = new ServiceTemplatesView();
-            ViewManager.ServiceTemplatesView = view;
-            using (Host(view))
+            using (MainView main = Start())
             {
-                new ServiceTemplatePresenter();
+                View(main, "serviceTemplatesToolStripMenuItem");
+                ServiceTemplatesView view = (ServiceTemplatesView)ViewManager.ServiceTemplatesView;
                 Find<TextBox>(view, "txtTemplateName").Text = "Light Trucks";
                 Find<Button>(view, "btnNewTemplate").PerformClick();
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using VehicleManager.Forms;
 using Xunit;
 
 namespace VehicleManager.Tests
@@ -11,6 +12,21 @@ namespace VehicleManager.Tests
     public static class UiDriver
     {
         private static readonly List<string> seen = new List<string>();
+
+        /// <summary>The main window as the program builds it at start.</summary>
+        public static MainView Start()
+        {
+            MainView main = EntryPoint.CreateMainWindow();
+            main.Show();
+            Application.RaiseIdle(EventArgs.Empty);
+            return main;
+        }
+
+        // Picks a screen from the main window's View menu.
+        public static void View(MainView main, string item)
+        {
+            ((ToolStripMenuItem)Find<MenuStrip>(main, "menuStrip").Items["viewToolStripMenuItem"]).DropDownItems[item].PerformClick();
+        }
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 

@@ -16,14 +16,6 @@ namespace VehicleManager.Tests
             Detach();
         }
 
-        private static MainView Start()
-        {
-            MainView main = EntryPoint.CreateMainWindow();
-            main.Show();
-            Application.RaiseIdle(EventArgs.Empty);
-            return main;
-        }
-
         // A vehicle as the general tab saves it.
         private static VEHICLE NewVehicle(float odometer)
         {
@@ -51,12 +43,6 @@ namespace VehicleManager.Tests
             tabs.SelectedTab = (TabPage)tabs.Controls[page];
             Application.RaiseIdle(EventArgs.Empty);
             return Find<Control>(tabs, view);
-        }
-
-        // Picks a screen from the main window's View menu.
-        private static void View(MainView main, string item)
-        {
-            ((ToolStripMenuItem)Find<MenuStrip>(main, "menuStrip").Items["viewToolStripMenuItem"]).DropDownItems[item].PerformClick();
         }
 
         // The text of the list's rows in the given columns.

@@ -84,10 +84,14 @@ namespace VehicleManager.Tests
         {
             TestDatabase.Fresh();
             SetPasswordInRecoveryForm("secret");
-            AppSettings.Default.RememberPassword = true;
-            AppSettings.Default.ModifyHash = Encryption64.Encrypt("secret", "ENCRYPTION_KEY_PLACEHOLDER");
             try
             {
+                Start(f =>
+                {
+                    Find<CheckBox>(f, "checkBoxRememberPassword").Checked = true;
+                    Click("kryptonButtonOK", "secret")(f);
+                });
+                Saw("Enter Password");
                 Start();
                 Saw();
                 Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);

@@ -37,16 +37,6 @@ namespace VehicleManager.Tests
             }
         }
 
-        private static VEHICLE Vehicle(string number, float odometer)
-        {
-            VEHICLE vehicle = new VEHICLE();
-            vehicle.AddNew();
-            vehicle.VEHICLENUMBER = number;
-            vehicle.ODOMETERREADING = odometer;
-            vehicle.Save();
-            return vehicle;
-        }
-
         [Fact]
         public void VehiclesAreImportedWithTheirMappingKeptAndUpdatedOnASecondImport()
         {
@@ -148,8 +138,8 @@ namespace VehicleManager.Tests
         public void ServiceLogRowOfAnUnknownVehicleIsSkippedAndLoggedWhileItsNeighboursAreKept()
         {
             TestDatabase.Fresh();
-            int v1 = Vehicle("V1", 100).VEHICLEID;
-            int v2 = Vehicle("V2", 100).VEHICLEID;
+            int v1 = VehicleTests.NewVehicle("V1", 100).VEHICLEID;
+            int v2 = VehicleTests.NewVehicle("V2", 100).VEHICLEID;
             // "Update matching records" on an empty service log
             string status = Import("Service Log", "VIN or Vehicle Number,Service Date,Service Description,Odometer Reading\n" +
                 "V1,2024-01-10,Oil Change,5000\nNOPE,2024-01-11,Oil Change,6000\nV2,2024-01-12,Tyres,7000\n", true);
@@ -170,7 +160,7 @@ namespace VehicleManager.Tests
         public void FuelLogIsImportedWithOdometerChangesFromTheEndingOdometersAndUnknownVehiclesSkipped()
         {
             TestDatabase.Fresh();
-            int f1 = Vehicle("F1", 0).VEHICLEID;
+            int f1 = VehicleTests.NewVehicle("F1", 0).VEHICLEID;
             string status = Import("Fuel Log", "VIN or Vehicle Number,Fill Up Date,Ending Odometer,Odometer Change,Volume,Total Cost,Price Per Unit,Brand\n" +
                 "F1,2024-02-01,1000,,10,,1.5, Shell\nNOPE,2024-02-05,1100,,5,,,\nF1,2024-02-10,1300,,12,20,,Shell\n", true);
             Assert.StartsWith("Import completed: 2 records imported, 1 skipped.", status);
@@ -192,7 +182,7 @@ namespace VehicleManager.Tests
         public void VehiclesAndFuelLogAreExportedToCsv()
         {
             TestDatabase.Fresh();
-            Vehicle("E-1", 50);
+            VehicleTests.NewVehicle("E-1", 50);
             Import("Fuel Log", "VIN or Vehicle Number,Fill Up Date,Ending Odometer,Volume\nE-1,2024-03-01,400,20\n", false);
 
             using (ExportDataForm form = new ExportDataForm())

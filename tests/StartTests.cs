@@ -23,12 +23,7 @@ namespace VehicleManager.Tests
 
         private static int NewVehicle(string odometerUnit)
         {
-            VEHICLE vehicle = new VEHICLE();
-            vehicle.AddNew();
-            vehicle.MAKE = "Ford";
-            vehicle.MODEL = "Transit";
-            vehicle.STATUS = 1;
-            vehicle.ODOMETERREADING = 1000f;
+            VEHICLE vehicle = VehicleTests.NewVehicle("T-1", 1000f);
             vehicle.ODOMETERUNIT = odometerUnit;
             vehicle.Save();
             return vehicle.VEHICLEID;
@@ -36,15 +31,10 @@ namespace VehicleManager.Tests
 
         private static SERVICESCHEDULE NewSchedule(int vehicleId, DateTime due, DateTime reminder)
         {
-            SERVICEITEM item = new SERVICEITEM();
-            item.AddNew();
-            item.DESCRIPTION = "Oil Change";
-            item.Save();
-
             SERVICESCHEDULE schedule = new SERVICESCHEDULE();
             schedule.AddNew();
             schedule.VEHICLE_ID = vehicleId;
-            schedule.SERVICEITEM_ID = item.SERVICEITEMID;
+            schedule.SERVICEITEM_ID = ServiceTests.NewServiceItem("Oil Change");
             schedule.CALENDARFREQUENCY = "Every 3 Months";
             schedule.ODOMETERFREQUENCY = 5000;
             schedule.CALENDARREMINDERFREQUENCY = "2 Weeks Before Due";

@@ -105,6 +105,7 @@ namespace VehicleManager.Tests
             {
                 AppSettings.Default.RememberPassword = false;
                 AppSettings.Default.ModifyHash = string.Empty;
+                AppSettings.Default.Save();  // the prompt saved them
             }
         }
 

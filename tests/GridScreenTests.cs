@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -63,13 +64,15 @@ namespace VehicleManager.Tests
             Click(view, "toolBarVendor", "Save");
             Assert.Equal("OF-2", Parts().PARTNUMBER);
 
-            // a second part with the same number is saved only once the user says yes
+            // a second part with the same number is saved only once the user says yes; its type is the one picked
             Click(view, "toolBarVendor", "New");
             Find<TextBox>(view, "txtDescription").Text = "Air filter";
             Find<TextBox>(view, "txtNumber").Text = "OF-2";
+            Find<ComboBox>(view, "cboPartType").SelectedItem = "Material";
             Dialogs(() => Click(view, "toolBarVendor", "Save"), Answer(DialogResult.Yes));
             Saw("Duplicate Part Number");
-            Assert.Equal(2, Parts().RowCount);
+            Assert.Equal(new[] { "Air filter Material", "Oil filter Part" },
+                Parts().DefaultView.Table.Rows.Cast<DataRow>().Select(r => r["PARTNAME"] + " " + r["PARTTYPE"]).OrderBy(t => t));
 
             // reloading the grid does not subscribe the grid's events again
             Click(view, "toolBarVendor", "Refresh");
@@ -137,6 +140,15 @@ namespace VehicleManager.Tests
             Assert.Equal("Miller", people.LASTNAME);
             Assert.Equal(new DateTime(2031, 5, 20), people.DRIVERSLICENSEEXPIRATION);
             Assert.Equal(new DateTime(2031, 5, 20), view.EntryGridView.Rows[0].Cells["LicenseExpiration"].Value);
+
+            // a second person right after, with the status picked
+            Click(view, "toolBarPersonnel", "New");
+            Find<TextBox>(view, "highlightingTextBoxLastName").Text = "Jones";
+            Find<ComboBox>(view, "comboBoxEmploymentStatus").SelectedItem = "Inactive";
+            Click(view, "toolBarPersonnel", "Save");
+            people.LoadAll();
+            Assert.Equal(new[] { "Jones Inactive", "Miller Active" },
+                people.DefaultView.Table.Rows.Cast<DataRow>().Select(r => r["LASTNAME"] + " " + r["EMPLOYMENTSTATUS"]).OrderBy(t => t));
         }
 
         [Fact]
@@ -154,9 +166,14 @@ namespace VehicleManager.Tests
             stranger.Save();
 
             var view = Open("vendorsToolStripMenuItem").VendorsView;
-            Click(view, "toolBarVendor", "New");
-            Find<TextBox>(view, "txtCompanyName").Text = "Acme";
-            Click(view, "toolBarVendor", "Save");
+            foreach (string name in new[] { "Zenith", "Acme" })
+            {
+                Click(view, "toolBarVendor", "New");
+                Find<TextBox>(view, "txtCompanyName").Text = name;
+                Click(view, "toolBarVendor", "Save");
+            }
+            bolt.LoadAll();
+            Assert.Equal(3, bolt.RowCount);
             view.selectContactTab();
             foreach (string name in new[] { "Smith", "Jones" })
             {

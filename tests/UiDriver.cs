@@ -31,12 +31,14 @@ namespace VehicleManager.Tests
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
         // Mono's PerformClick raises only the item's Click, not the strip's ItemClicked that the views handle (a real click does).
-        // The button is named by its Name or its Text.
+        // The button is named by its Name or its Text; a disabled one cannot be clicked.
         public static void Click(Control view, string toolBar, string button)
         {
             ToolStrip strip = Find<ToolStrip>(view, toolBar);
+            ToolStripItem item = strip.Items[button] ?? strip.Items.Cast<ToolStripItem>().First(i => i.Text == button);
+            Assert.True(item.Enabled, button + " is disabled");
             typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[button] ?? strip.Items.Cast<ToolStripItem>().First(i => i.Text == button)) });
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(item) });
             Application.RaiseIdle(EventArgs.Empty);
         }
 

@@ -132,15 +132,18 @@ namespace VehicleManager.Tests
                 Find<ComboBox>(parts, "cboPartName").SelectedValue = filter.PARTID;
                 Click(parts, "toolBar2", "toolBarButtonSave");
                 Click(parts, "toolBar2", "toolBarButtonNew");
+                Assert.Equal(DBNull.Value, ((System.Data.DataRowView)grid.CurrentRow.DataBoundItem)["PARTID"]);  // the new row, not the linked part
                 Find<ComboBox>(parts, "cboPartName").Text = "Wiper Blade";
                 Find<TextBox>(parts, "txtPartNumber").Text = "WB-2";
                 Click(parts, "toolBar2", "toolBarButtonSave");
                 Assert.Equal(new[] { "OF-1", "WB-2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PartNumber"].Value).OrderBy(n => n));
+                Assert.Equal("Parts/Materials (2)", parts.Parent.Text);
 
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["PartNumber"].Value == "OF-1").Cells[0];
                 Dialogs(() => Click(parts, "toolBar2", "toolBarButtonDelete"), Answer(DialogResult.Yes));
                 Saw("Delete entry?");
                 Assert.Equal(new[] { "WB-2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PartNumber"].Value));
+                Assert.Equal("Parts/Materials (1)", parts.Parent.Text);
             }
             VEHICLEPARTSVIEW linked = new VEHICLEPARTSVIEW();
             linked.LoadAll();
@@ -188,6 +191,37 @@ namespace VehicleManager.Tests
                 Assert.Equal(new[] { DateTime.Today.ToShortDateString() + " | Oil Change | 12500 | Synthetic" },
                     Rows(Find<ListView>(ViewManager.VehicleView, "lvServiceEntries"), 1, 2, 3, 5));
             }
+        }
+
+        [Fact]
+        public void NewEntryWithTheServiceItemLeftEmptyAsksForTheItemOnTheScheduleAndLogTabs()
+        {
+            TestDatabase.Fresh();
+            NewVehicle(1000f);
+            ServiceTests.NewServiceItem("Oil Change");
+            using (Start())
+            {
+                foreach (var tab in new[] { ("tabPageServiceSchedule", "serviceScheduleView1", "lvServiceScheduleEntries"), ("tabPageServiceLog", "serviceHistoryView1", "lvServiceEntries") })
+                {
+                    Control view = Tab(tab.Item1, tab.Item2);
+                    Click(view, "toolBar2", "toolBarButtonNew");
+                    Find<ComboBox>(view, "cboServiceItem").SelectedIndex = 0;
+                    Click(view, "toolBar2", "toolBarButtonSave");
+                    ListView list = Find<ListView>(view, tab.Item3);
+                    list.Items[0].Selected = true;
+                    Application.RaiseIdle(EventArgs.Empty);
+
+                    Click(view, "toolBar2", "toolBarButtonNew");
+                    Dialogs(() => Click(view, "toolBar2", "toolBarButtonSave"), Answer(DialogResult.Cancel));
+                    Saw("New Service Item");
+                    Assert.Single(list.Items);
+                }
+            }
+            SERVICESCHEDULE schedules = new SERVICESCHEDULE();
+            schedules.LoadAll();
+            SERVICE services = new SERVICE();
+            services.LoadAll();
+            Assert.Equal(new[] { 1, 1 }, new[] { schedules.RowCount, services.RowCount });
         }
 
         [Fact]

@@ -9,6 +9,24 @@ namespace Krypton.Toolkit
     {
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Clearing the text clears the selection, as it does in .NET's combo box.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                if (string.IsNullOrEmpty(value)) SelectedIndex = -1;
+            }
+        }
+
+        // A pick in a drop-down list changes its Text, so bindings on Text see it (Mono raises no TextChanged here).
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (DropDownStyle == ComboBoxStyle.DropDownList) OnTextChanged(e);
+        }
     }
 
     public class KryptonListBox : ListBox

@@ -911,6 +911,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
                     bindingSource.Position = bindingSource.Find("PARTID", savePartId);
                 }
                 this.kzDataGridView1.FillColumnsEvenly();
+                this.UpdateRecordCount();
             }
         }
 
@@ -1164,7 +1165,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             if (e.ClickedItem.Text == "New")
             {
                 bindingSource.CancelEdit(); // don't save any changes prior to adding a new entry
-                bindingSource.AddNew();
+                currencyManager.AddNew();
                 this.clearInputControls();
                 this.cboPartName.Focus();
                 this.ToolBarClick(e.ClickedItem.Text);
@@ -1180,7 +1181,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         private void toolStripMenuItemNewPartLink_Click(object sender, EventArgs e)
         {
             bindingSource.CancelEdit(); // don't save any changes prior to adding a new entry
-            bindingSource.AddNew();
+            currencyManager.AddNew();
             this.clearInputControls();
             this.cboPartName.Focus();
             this.ToolBarClick("New");

@@ -307,6 +307,9 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 Validate();
                 SaveEntry?.Invoke(null, null);
                 EnableDataEntry = EntryGridView.Rows.Count > 0;
+                if( GridViewBindingSource?.Current is DataRowView saved && saved.Row.RowState == DataRowState.Unchanged ) {
+                    Mode = DataEntryMode.EditOne;
+                }
                 break;
 
             case "Delete":

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.BusinessLogic;
@@ -51,6 +52,25 @@ namespace VehicleManager.Tests
             Assert.Equal(1, departments.RowCount);
             Assert.Equal("Fleet Ops", departments.DisplayText);
             Assert.Equal(1, changes);
+        }
+
+        [Fact]
+        public void RemindersWindowClosesWithItsCloseButtonAndWithEsc()
+        {
+            TestDatabase.Fresh();
+            using (var main = Start())
+            {
+                foreach (Action<Form> close in new Action<Form>[] {
+                    f => Find<Button>(f, "buttonClose").PerformClick(),
+                    f => typeof(Form).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { Keys.Escape }) })
+                {
+                    View(main, "remindersToolStripMenuItem");
+                    Form reminders = Application.OpenForms.OfType<VehicleManager.Forms.RemindersView>().Single();
+                    close(reminders);
+                    Assert.True(reminders.IsDisposed);
+                }
+            }
+            Detach();
         }
 
         [Fact]

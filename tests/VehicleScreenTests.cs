@@ -211,9 +211,11 @@ namespace VehicleManager.Tests
                     list.Items[0].Selected = true;
                     Application.RaiseIdle(EventArgs.Empty);
 
+                    // the dialog refuses an empty item and stays open until cancelled
                     Click(view, "toolBar2", "toolBarButtonNew");
-                    Dialogs(() => Click(view, "toolBar2", "toolBarButtonSave"), Answer(DialogResult.Cancel));
-                    Saw("New Service Item");
+                    Dialogs(() => Click(view, "toolBar2", "toolBarButtonSave"), f => Find<Button>(f, "btnOk").PerformClick(),
+                        Answer(DialogResult.OK), Answer(DialogResult.Cancel));
+                    Saw("New Service Item", "New Service Item", "New Service Item");
                     Assert.Single(list.Items);
                 }
             }
@@ -222,6 +224,26 @@ namespace VehicleManager.Tests
             SERVICE services = new SERVICE();
             services.LoadAll();
             Assert.Equal(new[] { 1, 1 }, new[] { schedules.RowCount, services.RowCount });
+            Assert.Single(new ServiceItemCollection(true));
+        }
+
+        [Fact]
+        public void NewItemTypedOnTheScheduleTabTakesTheFrequencySetWithTheArrowsAndIsScheduled()
+        {
+            TestDatabase.Fresh();
+            NewVehicle(12000f);
+            using (Start())
+            {
+                Control schedule = Tab("tabPageServiceSchedule", "serviceScheduleView1");
+                Click(schedule, "toolBar2", "toolBarButtonNew");
+                Find<ComboBox>(schedule, "cboServiceItem").Text = "Tyre Rotation";
+                Find<NumericUpDown>(schedule, "numericUpDownPeriod").UpButton();
+                Find<ComboBox>(schedule, "cboTimeFrequency").SelectedItem = "Years";
+                Assert.Equal(12000m, Find<NumericUpDown>(schedule, "numericUpDownNextDueOdometer").Value);
+                Dialogs(() => Click(schedule, "toolBar2", "toolBarButtonSave"), f => Find<Button>(f, "btnOk").PerformClick());
+                Saw("New Service Item");
+                Assert.Equal(new[] { "Tyre Rotation | Every 7 Years or 1000 Miles" }, Rows(Find<ListView>(schedule, "lvServiceScheduleEntries"), 2, 4));
+            }
         }
 
         [Fact]
@@ -237,10 +259,16 @@ namespace VehicleManager.Tests
                 Click(log, "toolBar2", "toolBarButtonNew");
                 Find<ComboBox>(log, "cboServiceItem").SelectedIndex = 0;
                 Find<NumericUpDown>(log, "txtOdometer").Value = 12800;
+                // Ok with no part picked (none is linked to the vehicle yet) is refused, and the form keeps what was typed
                 Dialogs(() => ClickLink(log, "linkLabelAddExpense"), f =>
                 {
-                    Find<ComboBox>(f, "cboParts").SelectedIndex = 0;
+                    Find<RadioButton>(f, "rbShowPartsForVehicle").Checked = true;
                     Find<NumericUpDown>(f, "txtQuantity").Value = 2;
+                    Find<Button>(f, "btnOk").PerformClick();
+                }, Answer(DialogResult.OK), f =>
+                {
+                    Find<RadioButton>(f, "rbShowAllParts").Checked = true;
+                    Find<ComboBox>(f, "cboParts").SelectedIndex = 0;
                     Find<NumericUpDown>(f, "txtPricePerUnit").Value = 4.5m;
                     Find<Button>(f, "btnOk").PerformClick();
                 });
@@ -252,7 +280,7 @@ namespace VehicleManager.Tests
                     Find<NumericUpDown>(f, "txtLaborCost").Value = 60;
                     Find<Button>(f, "btnOk").PerformClick();
                 });
-                Saw("", "");
+                Saw("", "", "", "");
 
                 Assert.Equal(new[] { "Oil Filter", "Fitting" }, Rows(Find<ListView>(log, "lvExpenses"), 1));
                 Assert.Equal(new[] { "Oil Change | 12800 | " + Money(99) }, Rows(Find<ListView>(log, "lvServiceEntries"), 2, 3, 4));

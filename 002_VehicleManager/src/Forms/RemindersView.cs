@@ -73,6 +73,12 @@ namespace VehicleManager.Forms
             }
         }
 
+        // The window is modeless: Close (and Esc, its cancel button) closes it.
+        private void buttonClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void checkBoxOpenOnStartup_CheckedChanged(object sender, EventArgs e)
         {
             AppSettings.Default.OpenRemindersOnStartup = this.checkBoxOpenOnStartup.Checked;

@@ -37,18 +37,24 @@ namespace TelreRo.Common.Forms
             base.OnClosing(e);
         }
 
-        void btnOk_Click(object sender, EventArgs e) => CloseAfterClick(DialogResult.OK);
+        void btnOk_Click(object sender, EventArgs e) => result = DialogResult.OK;
 
-        void btnCancel_Click(object sender, EventArgs e) => CloseAfterClick(DialogResult.Cancel);
+        void btnCancel_Click(object sender, EventArgs e) => result = DialogResult.Cancel;
 
-        void CloseAfterClick(DialogResult clicked)
+        // Joined once the subclass has joined its own Click handlers, so that it runs after them.
+        protected override void OnLoad(EventArgs e)
         {
-            result = clicked;
-            BeginInvoke((Action)(() =>
-            {
-                if (result != DialogResult.None)
-                    base.DialogResult = result;
-            }));
+            btnOk.Click -= CloseAfterClick;
+            btnOk.Click += CloseAfterClick;
+            btnCancel.Click -= CloseAfterClick;
+            btnCancel.Click += CloseAfterClick;
+            base.OnLoad(e);
+        }
+
+        void CloseAfterClick(object sender, EventArgs e)
+        {
+            if (result != DialogResult.None)
+                base.DialogResult = result;
         }
     }
 }

@@ -506,7 +506,9 @@ namespace VehicleManager.Presenters
             {
                 return;
             }
-            updateNextDueFields(new ServiceItem(ViewManager.VehicleView.ServiceScheduleView.ServiceItem_Id));            
+            int serviceItemId = ViewManager.VehicleView.ServiceScheduleView.ServiceItem_Id;
+            // an item typed in but not saved yet has no id and no completions
+            updateNextDueFields(serviceItemId == 0 ? new ServiceItem { ServiceItemId = 0 } : new ServiceItem(serviceItemId));
         }
 
         void ServiceScheduleView_CompleteServiceSchedule(object sender, EventArgs e)

@@ -103,9 +103,10 @@ namespace VehicleManager.Tests
         {
             Open();
             Shows("Service and Expense Detail", "2019 Ford Transit (T-1)", "Oil Change", "Labor", "Oil change labor", Money(40), "Filters", "2.00", Money(10),
-                Money(20), "Vehicle Total:", Money(60), "2021 Toyota Sienna (V-2)", "Rotation labor", Money(25), "Report Total:", Money(85), "!06/01/2023");
-            Shows("Service and Expense Summary", "2019 Ford Transit (T-1)", "01/10/2024", "10,000.0", "Oil Change", "Synthetic oil", Money(60),
-                "Vehicle Total:", Money(60), "2021 Toyota Sienna (V-2)", "Tire Rotation", Money(25), "Report Total:", Money(85), "!06/01/2023");
+                Money(20), "Tax", "0.00", Money(5), Money(5), "Vehicle Total:", Money(65), "2021 Toyota Sienna (V-2)", "Rotation labor", Money(25),
+                "Report Total:", Money(90), "!06/01/2023");
+            Shows("Service and Expense Summary", "2019 Ford Transit (T-1)", "01/10/2024", "10,000.0", "Oil Change", "Synthetic oil", Money(65),
+                "Vehicle Total:", Money(65), "2021 Toyota Sienna (V-2)", "Tire Rotation", Money(25), "Report Total:", Money(90), "!06/01/2023");
             Shows("Fuel Log Details", "01/01/2024 - ", "T-1", "2019 Ford Transit (VIN1)", "01/05/2024", "10,300.0", "300.0", "10.00", Money(30), "Doe, John",
                 "Ohio", "Regular", "Yes", "02/01/2024", "N/A", "Vehicle Total:", "650.0", "24.00", Money(74), "V-2", "Texas", "Diesel", "Vehicle Total:",
                 "400.0", "20.00", Money(70), "!12/28/2023");

@@ -23,6 +23,21 @@ namespace VehicleManager.Tests
             return item;
         }
 
+        private static ServiceTemplate NewTemplate(params ServiceItem[] items)
+        {
+            ServiceTemplate template = new ServiceTemplate();
+            template.TemplateName = "Fleet";
+            template.Update();
+            foreach (ServiceItem item in items)
+            {
+                ServiceTemplateItem templateItem = new ServiceTemplateItem();
+                templateItem.ServiceTemplateId = template.ServiceTemplateId;
+                templateItem.ServiceItemId = item.ServiceItemId;
+                templateItem.Update();
+            }
+            return template;
+        }
+
         public void Dispose()
         {
             Detach();
@@ -45,13 +60,7 @@ namespace VehicleManager.Tests
             service.COMPLETIONDATE = DateTime.Today;
             service.ODOMETERREADING = 0f;
             service.Save();
-            ServiceTemplate template = new ServiceTemplate();
-            template.TemplateName = "Fleet";
-            template.Update();
-            ServiceTemplateItem templateItem = new ServiceTemplateItem();
-            templateItem.ServiceTemplateId = template.ServiceTemplateId;
-            templateItem.ServiceItemId = templated.ServiceItemId;
-            templateItem.Update();
+            NewTemplate(templated);
 
             using (MainView main = Start())
             {
@@ -72,6 +81,37 @@ namespace VehicleManager.Tests
                 new ServiceItemCollection(true).Cast<ServiceItem>().Select(item => item.Description));
             Assert.Equal(new[] { "Oil Change", "Tire Rotation" },
                 ApplicationModel.CurrentServiceItems.Cast<ServiceItem>().Select(item => item.Description));
+        }
+
+        [Fact]
+        public void TemplateItemThenTheTemplateDeletedOnTheTemplatesScreen()
+        {
+            TestDatabase.Fresh();
+            ServiceItem oilChange = NewServiceItem("Oil Change");
+            ServiceItem tireRotation = NewServiceItem("Tire Rotation");
+            ServiceTemplate template = NewTemplate(oilChange, tireRotation);
+
+            using (MainView main = Start())
+            {
+                View(main, "serviceTemplatesToolStripMenuItem");
+                ServiceTemplatesView view = (ServiceTemplatesView)ViewManager.ServiceTemplatesView;
+                view.SelectEntryById(view.ServiceTemplateItems.Cast<ServiceTemplateItem>().First(item => item.ServiceItemId == oilChange.ServiceItemId).ServiceTemplateItemId);
+                Application.RaiseIdle(EventArgs.Empty);
+                Assert.True(Find<ToolStrip>(view, "toolBarServiceTemplateItems").Items["toolBarButtonDelete"].Enabled);
+                Dialogs(() => Click(view, "toolBarServiceTemplateItems", "toolBarButtonDelete"), Answer(DialogResult.Yes));
+                Assert.Equal(new[] { tireRotation.ServiceItemId }, view.ServiceTemplateItems.Cast<ServiceTemplateItem>().Select(item => item.ServiceItemId));
+                Assert.Equal(new[] { tireRotation.ServiceItemId }, template.ServiceTemplateItems.Cast<ServiceTemplateItem>().Select(item => item.ServiceItemId));
+                Assert.Equal(1, view.RowCount);
+
+                Dialogs(() => Find<Button>(view, "btnDeleteTemplate").PerformClick(), Answer(DialogResult.Yes));
+                Saw("Delete entry?", "Delete service template?");
+                Assert.Empty(Find<ComboBox>(view, "cboServiceTemplates").Items);
+                Assert.Equal(0, view.RowCount);
+            }
+
+            // the Apply Service Template dialog lists these
+            Assert.Empty(new ServiceTemplateCollection(true));
+            Assert.Empty(new ServiceTemplateItemCollection(true));
         }
 
         [Fact]

@@ -12,6 +12,7 @@ namespace VehicleManager.Presenters
 		{
             ViewManager.ServiceTemplatesView.DataEntryView.CurrentItemChanged += loadServiceEntry;
             ViewManager.ServiceTemplatesView.AddSaveServiceTemplateItemListener(updateModel);
+            ViewManager.ServiceTemplatesView.DataEntryView.DeleteEntry += deleteServiceTemplateItem;
 		    isListening = true;
             loadViewFromModel(null, null);
 		}
@@ -43,6 +44,17 @@ namespace VehicleManager.Presenters
             {
                 ViewManager.ServiceTemplatesView.DataEntryView.Mode = DataEntryMode.Disabled;
             }
+        }
+
+        private void deleteServiceTemplateItem(object sender, EventArgs e)
+        {
+            if (!DatabaseSecurity.CheckAuthorizationToModify())
+            {
+                DatabaseSecurityPresenter.DisplayAuthorizationFailedMessage();
+                return;
+            }
+            new ServiceTemplateItem(Convert.ToInt32(sender, CultureInfo.InvariantCulture)).Remove();
+            ViewManager.ServiceTemplatesView.selectServiceTemplateInComboBox(new ServiceTemplate(ViewManager.ServiceTemplatesView.ServiceTemplateId));
         }
 
         private enum EntryMode

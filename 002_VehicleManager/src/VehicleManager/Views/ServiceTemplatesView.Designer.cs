@@ -9,6 +9,7 @@ namespace VehicleManager.Views
         private Krypton.Toolkit.KryptonComboBox cboServiceTemplates;
         private Krypton.Toolkit.KryptonTextBox txtTemplateName;
         private Krypton.Toolkit.KryptonButton btnNewTemplate;
+        private Krypton.Toolkit.KryptonButton btnDeleteTemplate;
         private System.Windows.Forms.Panel panelGrid;
         private TelreRo.UI.Controls.KZListView lvServiceTemplateItems;
         private System.Windows.Forms.ColumnHeader columnHeaderId;
@@ -23,6 +24,7 @@ namespace VehicleManager.Views
         private System.Windows.Forms.ToolStrip toolBarServiceTemplateItems;
         private System.Windows.Forms.ToolStripButton toolBarButtonNew;
         private System.Windows.Forms.ToolStripButton toolBarButtonSave;
+        private System.Windows.Forms.ToolStripButton toolBarButtonDelete;
         private System.Windows.Forms.Panel panelLine;
         private Krypton.Toolkit.KryptonLabel lblServiceItem;
         private Krypton.Toolkit.KryptonComboBox cboServiceItem;
@@ -56,6 +58,7 @@ namespace VehicleManager.Views
             this.cboServiceTemplates = new Krypton.Toolkit.KryptonComboBox();
             this.txtTemplateName = new Krypton.Toolkit.KryptonTextBox();
             this.btnNewTemplate = new Krypton.Toolkit.KryptonButton();
+            this.btnDeleteTemplate = new Krypton.Toolkit.KryptonButton();
             this.panelGrid = new System.Windows.Forms.Panel();
             this.lvServiceTemplateItems = new TelreRo.UI.Controls.KZListView();
             this.columnHeaderId = new System.Windows.Forms.ColumnHeader();
@@ -70,6 +73,7 @@ namespace VehicleManager.Views
             this.toolBarServiceTemplateItems = new System.Windows.Forms.ToolStrip();
             this.toolBarButtonNew = new System.Windows.Forms.ToolStripButton();
             this.toolBarButtonSave = new System.Windows.Forms.ToolStripButton();
+            this.toolBarButtonDelete = new System.Windows.Forms.ToolStripButton();
             this.panelLine = new System.Windows.Forms.Panel();
             this.lblServiceItem = new Krypton.Toolkit.KryptonLabel();
             this.cboServiceItem = new Krypton.Toolkit.KryptonComboBox();
@@ -110,6 +114,7 @@ namespace VehicleManager.Views
             this.panelTemplate.Controls.Add(this.cboServiceTemplates);
             this.panelTemplate.Controls.Add(this.txtTemplateName);
             this.panelTemplate.Controls.Add(this.btnNewTemplate);
+            this.panelTemplate.Controls.Add(this.btnDeleteTemplate);
             this.panelTemplate.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTemplate.Name = "panelTemplate";
             this.panelTemplate.Size = new System.Drawing.Size(600, 36);
@@ -147,6 +152,15 @@ namespace VehicleManager.Views
             this.btnNewTemplate.TabIndex = 3;
             this.btnNewTemplate.Values.Text = "New Template";
             this.btnNewTemplate.Click += new System.EventHandler(this.btnNewTemplate_Click);
+            //
+            // btnDeleteTemplate
+            //
+            this.btnDeleteTemplate.Location = new System.Drawing.Point(572, 5);
+            this.btnDeleteTemplate.Name = "btnDeleteTemplate";
+            this.btnDeleteTemplate.Size = new System.Drawing.Size(110, 24);
+            this.btnDeleteTemplate.TabIndex = 4;
+            this.btnDeleteTemplate.Values.Text = "Delete Template";
+            this.btnDeleteTemplate.Click += new System.EventHandler(this.btnDeleteTemplate_Click);
             //
             // panelGrid
             //
@@ -242,7 +256,8 @@ namespace VehicleManager.Views
             this.toolBarServiceTemplateItems.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.toolBarServiceTemplateItems.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolBarButtonNew,
-            this.toolBarButtonSave});
+            this.toolBarButtonSave,
+            this.toolBarButtonDelete});
             this.toolBarServiceTemplateItems.Name = "toolBarServiceTemplateItems";
             this.toolBarServiceTemplateItems.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.toolBarServiceTemplateItems.TabIndex = 0;
@@ -258,6 +273,12 @@ namespace VehicleManager.Views
             //
             this.toolBarButtonSave.Name = "toolBarButtonSave";
             this.toolBarButtonSave.Text = "Save";
+            //
+            // toolBarButtonDelete
+            //
+            this.toolBarButtonDelete.Name = "toolBarButtonDelete";
+            this.toolBarButtonDelete.Text = "Delete";
+            this.toolBarButtonDelete.ToolTipText = "Remove the selected service item from this template";
             //
             // panelLine
             //

@@ -176,6 +176,12 @@ namespace VehicleManager.Views
             set { toolBarButtonSave.Enabled = value; }
         }
 
+        public override bool EnableDelete
+        {
+            get { return toolBarButtonDelete.Enabled; }
+            set { toolBarButtonDelete.Enabled = value; }
+        }
+
         public override bool EnableDataEntry
         {
             get { return numericUpDownPeriod.Enabled; }
@@ -233,6 +239,23 @@ namespace VehicleManager.Views
             selectServiceTemplateInComboBox(template);
         }
 
+        private void btnDeleteTemplate_Click(object sender, EventArgs e)
+        {
+            ServiceTemplate template = cboServiceTemplates.SelectedItem as ServiceTemplate;
+            if (template == null || MessageBoxYesNoQuestion.Show("Are you sure you want to delete this service template and its items?",
+                "Delete service template?") != DialogResult.Yes)
+                return;
+            if (!DatabaseSecurity.CheckAuthorizationToModify())
+            {
+                DatabaseSecurityPresenter.DisplayAuthorizationFailedMessage();
+                return;
+            }
+            template.Remove();
+            ServiceTemplates.Remove(template);
+            cboServiceTemplates.Items.Remove(template);
+            loadServiceTemplateItems();
+        }
+
         private void toolBarServiceTemplateItems_ButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             if (e.ClickedItem == toolBarButtonNew)
@@ -260,6 +283,8 @@ namespace VehicleManager.Views
                 }
                 SaveServiceTemplateItem?.Invoke(SelectedItemsCount > 0 ? FirstSelectedItemID.ToString(CultureInfo.InvariantCulture) : null, null);
             }
+            else if (e.ClickedItem == toolBarButtonDelete)
+                ToolBarClick("Delete");
         }
     }
 }

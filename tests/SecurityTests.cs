@@ -11,8 +11,13 @@ using static VehicleManager.Tests.UiDriver;
 
 namespace VehicleManager.Tests
 {
-    public class SecurityTests
+    public class SecurityTests : IDisposable
     {
+        public void Dispose()
+        {
+            Detach();
+        }
+
         private static Action<Form> Click(string button, string password = null)
         {
             return f =>
@@ -23,14 +28,23 @@ namespace VehicleManager.Tests
             };
         }
 
+        // Types the new password and its confirmation in the recovery form and saves them.
+        private static Action<Form> NewPassword(string password)
+        {
+            return f =>
+            {
+                Find<TextBox>(f, "textBoxNewPassword").Text = password;
+                Find<TextBox>(f, "textBoxConfirmNewPassword").Text = password;
+                Find<Button>(f, "kryptonButtonSaveChanges").PerformClick();
+            };
+        }
+
         private void SetPasswordInRecoveryForm(string password)
         {
             using (EmergencyPasswordRecoveryForm form = new EmergencyPasswordRecoveryForm())
             {
                 form.Show();
-                Find<TextBox>(form, "textBoxNewPassword").Text = password;
-                Find<TextBox>(form, "textBoxConfirmNewPassword").Text = password;
-                Dialogs(Find<Button>(form, "kryptonButtonSaveChanges").PerformClick, Answer(DialogResult.OK));
+                Dialogs(() => NewPassword(password)(form), Answer(DialogResult.OK));
                 Saw("Password Changed");
                 form.Close();
             }
@@ -77,6 +91,25 @@ namespace VehicleManager.Tests
             Saw("Read-Only Mode", "Enter Password");
             Assert.True(saved.PERSONNELID > 0);
             Assert.Equal(SecurityMode.Modify, DatabaseSecurity.Mode);
+        }
+
+        [Fact]
+        public void PasswordSetFromTheFileMenuIsAskedForAtTheNextStartAndInReadOnlyModeTheEntryAsksForItFirst()
+        {
+            TestDatabase.Fresh();
+            using (MainView main = UiDriver.Start())
+            {
+                ToolStripItem entry = ((ToolStripMenuItem)Find<MenuStrip>(main, "menuStrip").Items["fileToolStripMenuItem"]).DropDownItems["passwordToolStripMenuItem"];
+                Dialogs(entry.PerformClick, NewPassword("secret"), Answer(DialogResult.OK), Click("kryptonButtonClose"));
+                Saw("Emergency Password Recovery", "Password Changed", "Emergency Password Recovery");
+
+                Start(Click("kryptonButtonReadOnly"));
+                Saw("Enter Password");
+                Assert.Equal(SecurityMode.ReadOnly, DatabaseSecurity.Mode);
+
+                Dialogs(entry.PerformClick, Answer(DialogResult.No));
+                Saw("Read-Only Mode");
+            }
         }
 
         [Fact]

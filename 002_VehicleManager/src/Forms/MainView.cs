@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using TelreRo.Common;
 using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.UserControls;
+using TelreRo.VehicleManager.BLL;
 using VehicleManager.UserControls;
 using VehicleManager.Views;
 
@@ -171,6 +172,17 @@ namespace VehicleManager.Forms
             using (ExportDataForm form = new ExportDataForm())
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        private void passwordToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (DatabaseSecurity.CheckAuthorizationToModify())
+            {
+                using (EmergencyPasswordRecoveryForm form = new EmergencyPasswordRecoveryForm())
+                {
+                    form.ShowDialog(this);
+                }
             }
         }
 

@@ -10,8 +10,16 @@ using static VehicleManager.Tests.UiDriver;
 
 namespace VehicleManager.Tests
 {
-    public class ImportExportTests
+    public class ImportExportTests : IDisposable
     {
+        MainView main;
+
+        public void Dispose()
+        {
+            main?.Dispose();
+            Detach();
+        }
+
         private static string TempFile(string text)
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
@@ -19,9 +27,11 @@ namespace VehicleManager.Tests
             return file;
         }
 
-        // Runs the import dialog on a CSV text; map gives extra "field label=CSV column" pairs. Returns the status text.
-        private static string Import(string recordType, string csv, bool updateMatching, params string[] map)
+        // Runs the import dialog on a CSV text, in the main window (started at a test's first import unless it runs already);
+        // map gives extra "field label=CSV column" pairs. Returns the status text.
+        private string Import(string recordType, string csv, bool updateMatching, params string[] map)
         {
+            main = main ?? Start();
             using (ImportDataForm form = new ImportDataForm())
             {
                 form.Show();
@@ -176,6 +186,28 @@ namespace VehicleManager.Tests
             Assert.Equal(300f, fuel.ODOMETERCHANGE);
             Assert.Equal(shell, fuel.BRAND_ID);
             Assert.Equal(1300f, VEHICLE.GetCurrentOdometer(f1));
+        }
+
+        [Fact]
+        public void VehiclesPersonnelServiceAndFuelLogImportedInOneRunAreStoredAndShownOnTheirScreensAtOnce()
+        {
+            TestDatabase.Fresh();
+            main = Start();
+            View(main, "personnelToolStripMenuItem");
+            foreach (string[] import in new[] {
+                new[] { "Vehicles", "Vehicle Number,Make,Odometer Reading\nT-1,Ford,100\nT-2,Mazda,200\n" },
+                new[] { "Personnel", "Personnel Number,First Name,Last Name\nP1,John,Smith\nP2,Mary,Jones\n" },
+                new[] { "Service Log", "VIN or Vehicle Number,Service Date,Service Description,Odometer Reading\nT-1,2024-01-10,Oil Change,500\nT-2,2024-01-11,Tyres,700\n" },
+                new[] { "Fuel Log", "VIN or Vehicle Number,Fill Up Date,Ending Odometer,Volume\nT-1,2024-02-01,900,10\nT-2,2024-02-02,1000,12\n" } })
+                Assert.StartsWith("Import completed: 2 records imported, 0 skipped.", Import(import[0], import[1], false));
+
+            // the screen on show stays and shows its records; the vehicles screen shows its list and the first vehicle's logs
+            Assert.Equal(2, main.PersonnelView.GridViewCount);
+            Assert.False(ViewManager.VehicleView.Visible);
+            View(main, "vehiclesToolStripMenuItem");
+            Assert.Equal(2, Find<ListView>(ViewManager.VehicleView, "lvVehicles").Items.Count);
+            Assert.Single(Find<ListView>(ViewManager.VehicleView, "lvServiceEntries").Items);
+            Assert.Single(Find<ListView>(ViewManager.VehicleView, "lvFuelLog").Items);
         }
 
         [Fact]

@@ -39,6 +39,8 @@ namespace VehicleManager.Presenters
             ((PersonnelView)DataEntryView).FileAttachmentControl.FileRemoved += FileAttachmentControl_FileRemoved;
             ((PersonnelView)DataEntryView).AddPictureLinkClicked += this.Personnelview_AddPictureLinkClicked;
             ((PersonnelView)DataEntryView).RemovePictureLinkClicked += this.Personnelview_RemovePictureLinkClicked;
+            PERSONNEL.PersonAdded += this.PERSONNEL_PersonSaved;
+            PERSONNEL.PersonUpdated += this.PERSONNEL_PersonSaved;
 
             ((PERSONNEL)((PersonnelView)DataEntryView).GridViewBindingSource.DataSource).SetColumnDefaults();
         }
@@ -64,6 +66,17 @@ namespace VehicleManager.Presenters
                 ((PersonnelView)DataEntryView).FileAttachmentControl.RecordNumber = Convert.ToInt32(personnelId);
                 ((PersonnelView)DataEntryView).FileAttachmentControl.RecordType = "Personnel";
                 ((PersonnelView)DataEntryView).FileAttachmentControl.Build();
+            }
+        }
+
+        // People saved elsewhere (an import) are shown as at start; the grid's own saves are already in it.
+        private void PERSONNEL_PersonSaved(object sender, EventArgs e)
+        {
+            if (!DataEntryView.SaveInProgress)
+            {
+                var people = new PERSONNEL();
+                people.LoadAll();
+                this.LoadGridView(people);
             }
         }
 

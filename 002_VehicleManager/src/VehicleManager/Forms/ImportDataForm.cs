@@ -120,6 +120,9 @@ namespace VehicleManager.Forms
         {
             this.labelStatus.Text = "Import completed: " + this.recordsImported + " records imported, " + this.recordsSkipped +
                 " skipped." + Environment.NewLine + "Errors are logged in " + BusinessEntityImporterBase.ImportErrorLog.FullName;
+            bool vehiclesShown = ViewManager.VehicleView.Visible;
+            ViewManager.VehicleView.LoadAllVehicles();
+            ViewManager.VehicleView.Visible = vehiclesShown;  // the list shows its screen when loaded: the screen on show stays
         }
 
         #endregion

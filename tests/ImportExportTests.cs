@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TelreRo.Common.Csv;
 using TelreRo.VehicleManager.BLL;
@@ -186,6 +187,29 @@ namespace VehicleManager.Tests
             Assert.Equal(300f, fuel.ODOMETERCHANGE);
             Assert.Equal(shell, fuel.BRAND_ID);
             Assert.Equal(1300f, VEHICLE.GetCurrentOdometer(f1));
+        }
+
+        [Fact]
+        public void ServiceAndFuelLogImportsOfThirtyRowsStopAtTheTrialLimitWithItsMessageKeepingTheRowsBefore()
+        {
+            TestDatabase.Fresh();
+            VehicleTests.NewVehicle("V1", 0);
+            foreach (string[] log in new[] {
+                new[] { "Service Log", "VIN or Vehicle Number,Service Date,Service Description,Odometer Reading", "V1,2024-01-10,Oil Change,{0}" },
+                new[] { "Fuel Log", "VIN or Vehicle Number,Fill Up Date,Ending Odometer,Volume", "V1,2024-02-01,{0},10" } })
+            {
+                string csv = log[1] + "\n" + string.Join("\n", Enumerable.Range(1, 30).Select(i => string.Format(log[2], 100 * i)));
+                string status = null;
+                Dialogs(() => status = Import(log[0], csv, false), Answer(DialogResult.OK));
+                Saw("Trial Limit Reached");
+                Assert.StartsWith("Import completed: 25 records imported, 0 skipped.", status);
+            }
+
+            SERVICE services = new SERVICE();
+            services.LoadAll();
+            FUELLOG fuel = new FUELLOG();
+            fuel.LoadAll();
+            Assert.Equal(new[] { 25, 25 }, new[] { services.RowCount, fuel.RowCount });
         }
 
         [Fact]

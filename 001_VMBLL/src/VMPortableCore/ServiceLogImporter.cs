@@ -77,6 +77,9 @@ namespace TelreRo.VehicleManager.BLL
 
       while (CsvFile.ReadNextRecord())
       {
+        // The trial stops the import at its limit; the rows before are kept.
+        if (global::VehicleManager.EntryPoint.TrialExceeded("ServiceLog", this.BusinessEntity.DefaultView.Table.Select("", "", System.Data.DataViewRowState.Added).Length))
+          break;
         bool rowStarted = false;
         try
         {

@@ -88,8 +88,9 @@ namespace VehicleManager
 
         /// <summary>
         /// The trial keeps 25 entries of each kind: once they exist, a new one is refused with a message.
+        /// unsaved: the entries of the kind that the caller holds to save with the new one (an import's).
         /// </summary>
-        public static bool TrialExceeded(string feature)
+        public static bool TrialExceeded(string feature, int unsaved = 0)
         {
             int count;
             switch (feature)
@@ -113,7 +114,7 @@ namespace VehicleManager
                     return false;
             }
 
-            if (count < TrialEntryLimit)
+            if (count + unsaved < TrialEntryLimit)
                 return false;
 
             MessageBoxInformation.Show("This trial version of " + Application.ProductName + " is limited to "

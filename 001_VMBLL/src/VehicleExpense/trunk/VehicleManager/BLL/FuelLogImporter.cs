@@ -1002,6 +1002,9 @@ namespace TelreRo.VehicleManager.BLL
 			((FUELLOGForImport)BusinessEntity).LoadAll();
 			while (CsvFile.ReadNextRecord())
 			{
+				// The trial stops the import at its limit; the rows before are kept.
+				if (global::VehicleManager.EntryPoint.TrialExceeded("FuelLog", BusinessEntity.DefaultView.Table.Select("", "", DataViewRowState.Added).Length))
+					break;
 				bool rowStarted = false;
 				try
 				{

@@ -305,6 +305,53 @@ namespace VehicleManager.Tests
         }
 
         [Fact]
+        public void TemplateAndNewServiceItemAddNoScheduleBeyondTheTrialLimit()
+        {
+            TestDatabase.Fresh();
+            NewVehicle(1000f);
+            ServiceTemplate template = new ServiceTemplate();
+            template.TemplateName = "Fleet";
+            template.Update();
+            for (int i = 0; i <= EntryPoint.TrialEntryLimit; i++)
+            {
+                ServiceTemplateItem item = new ServiceTemplateItem();
+                item.ServiceTemplateId = template.ServiceTemplateId;
+                item.ServiceItemId = ServiceTests.NewServiceItem("Item " + i);
+                item.FrequencyTime = "Every 3 Months";
+                item.FrequencyOdometer = "3000";
+                item.CalendarReminderFrequency = "2 Weeks Before Due";
+                item.Update();
+            }
+            SERVICESCHEDULE schedules = new SERVICESCHEDULE();
+            using (Start())
+            {
+                // the template's 26 items: the trial takes 25 and refuses the rest; applied again at 25 it adds nothing
+                Control schedule = Tab("tabPageServiceSchedule", "serviceScheduleView1");
+                for (int i = 0; i < 2; i++)
+                {
+                    Dialogs(() => ClickLink(schedule, "linkApplyTemplate"), f => Find<Button>(f, "btnOk").PerformClick(), Answer(DialogResult.OK));
+                    Saw("Apply Service Template", "Trial Limit Reached");
+                    schedules.LoadAll();
+                    Assert.Equal(EntryPoint.TrialEntryLimit, schedules.RowCount);
+                }
+
+                // a service logged with a new item asked to be scheduled: the service is logged, the schedule refused
+                Control log = Tab("tabPageServiceLog", "serviceHistoryView1");
+                Click(log, "toolBar2", "toolBarButtonNew");
+                Find<ComboBox>(log, "cboServiceItem").Text = "Wiper Blades";
+                Dialogs(() => Click(log, "toolBar2", "toolBarButtonSave"), f =>
+                {
+                    Find<CheckBox>(f, "checkBoxSchedule").Checked = true;
+                    Find<Button>(f, "btnOk").PerformClick();
+                }, Answer(DialogResult.OK));
+                Saw("New Service Item", "Trial Limit Reached");
+                Assert.Equal(new[] { "Wiper Blades" }, Rows(Find<ListView>(log, "lvServiceEntries"), 2));
+            }
+            schedules.LoadAll();
+            Assert.Equal(EntryPoint.TrialEntryLimit, schedules.RowCount);
+        }
+
+        [Fact]
         public void ServiceItemAddedOnTheMasterScreenIsOfferedAndScheduledOnTheVehicleScreen()
         {
             TestDatabase.Fresh();

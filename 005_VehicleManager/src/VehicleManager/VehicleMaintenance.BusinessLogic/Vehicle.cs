@@ -441,6 +441,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
             {
                 do
                 {
+                    // The trial stops the template at its limit.
+                    if (global::VehicleManager.EntryPoint.TrialExceeded("ServiceSchedule"))
+                        return;
                     VehicleManager.BLL.SERVICESCHEDULE serviceSchedule =
                         getServiceSchedule(this.VEHICLEID, templateItems.SERVICEITEM_ID);
                     serviceSchedule.SERVICEITEM_ID = templateItems.SERVICEITEM_ID;

@@ -435,7 +435,7 @@ namespace VehicleManager.Presenters
 
                     ApplicationModel.CurrentServiceItems.Add(item);
 
-                    if (newForm.IsScheduled)
+                    if (newForm.IsScheduled && !EntryPoint.TrialExceeded("ServiceSchedule"))
                     {
                         ServiceSchedule schedule = new ServiceSchedule();
                         schedule = ServiceSchedulePresenter.BuildFromNewItem(schedule, item);

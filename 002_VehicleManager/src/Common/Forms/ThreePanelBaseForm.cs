@@ -44,9 +44,7 @@ namespace TelreRo.Common.Forms
         // Joined once the subclass has joined its own Click handlers, so that it runs after them.
         protected override void OnLoad(EventArgs e)
         {
-            btnOk.Click -= CloseAfterClick;
             btnOk.Click += CloseAfterClick;
-            btnCancel.Click -= CloseAfterClick;
             btnCancel.Click += CloseAfterClick;
             base.OnLoad(e);
         }

@@ -18,7 +18,7 @@ namespace TelreRo.VehicleManager.BLL
             }
             set
             {
-                if (value.GetType() != typeof(DBNull))
+                if (value != null && value.GetType() != typeof(DBNull))
                     VENDOR_ID = (int)value;
                 else
                     SetColumnNull(_CONTACTVIEW.ColumnNames.VENDOR_ID);

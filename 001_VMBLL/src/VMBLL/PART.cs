@@ -84,7 +84,7 @@ namespace TelreRo.VehicleManager.BLL
             }
             set
             {
-                if (value.GetType() != typeof(DBNull))
+                if (value != null && value.GetType() != typeof(DBNull))
                     VENDOR_ID = (int)value;
                 else
                     SetColumnNull("VENDOR_ID");

@@ -69,7 +69,8 @@ namespace TelreRo.VehicleManager.BLL
             {
                 PERSONNEL maxID = new PERSONNEL();
                 maxID.LoadFromRawSql("SELECT MAX(PERSONNELID) FROM PERSONNEL");
-                return Convert.ToInt32(maxID.DefaultView.Table.Rows[0][0]);
+                object value = maxID.DefaultView.Table.Rows[0][0];
+                return Convert.IsDBNull(value) ? 0 : Convert.ToInt32(value);
             }
 
         }

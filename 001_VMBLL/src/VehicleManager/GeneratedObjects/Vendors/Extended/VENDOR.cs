@@ -40,7 +40,8 @@ namespace TelreRo.VehicleManager.BLL
 			{
                 VENDOR vendor = new VENDOR();
                 vendor.LoadFromRawSql("SELECT MAX(VENDORID) FROM VENDOR", new object[0]);
-				return Convert.ToInt32(vendor.DefaultView.Table.Rows[0][0]);
+				object maxID = vendor.DefaultView.Table.Rows[0][0];
+				return Convert.IsDBNull(maxID) ? 0 : Convert.ToInt32(maxID);
 			}
 		}
 

@@ -91,6 +91,7 @@ public class VehicleSpecReport : TelreRoReport
 		Notes.DataBindings.Add("Text", DataSource, "NOTES");
 		Color.DataBindings.Add("Text", DataSource, "EXTERIORCOLOR");
 		Engine.DataBindings.Add("Text", DataSource, "ENGINE");
+		Transmission.DataBindings.Add("Text", DataSource, "TRANSMISSION");
 		TireSize.DataBindings.Add("Text", DataSource, "TIRESIZE");
 		InsuranceCompany.DataBindings.Add("Text", DataSource, "INSURANCECOMPANY");
 		AccountNumber.DataBindings.Add("Text", DataSource, "INSURANCEACCOUNT");

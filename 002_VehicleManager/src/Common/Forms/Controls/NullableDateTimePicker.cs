@@ -9,6 +9,7 @@ namespace TelreRo.Common.Forms.Controls
         bool isNull;
         bool settingDate;
         DateTimePickerFormat dateFormat;
+        string customFormat;
 
         /// <summary>The date, or null when there is none; DBNull is taken as null.</summary>
         public new object Value
@@ -72,11 +73,13 @@ namespace TelreRo.Common.Forms.Controls
             if (blank)
             {
                 dateFormat = Format;
+                customFormat = CustomFormat;
                 CustomFormat = " ";
                 Format = DateTimePickerFormat.Custom;
             }
             else
             {
+                CustomFormat = customFormat;
                 Format = dateFormat;
             }
         }

@@ -121,6 +121,7 @@ namespace VehicleManager.Presenters
                 ReloadGrid = false;
 
                 ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                DataEntryView.IsDirty = false;
                 int index = DataEntryView.GridViewBindingSource.CurrencyManager.List.IndexOf(LastSelectedRecord);
                 if (0 <= index)
                 {
@@ -143,6 +144,7 @@ namespace VehicleManager.Presenters
                 {
                     ((PART)DataEntryView.GridViewBindingSource.DataSource).ThrowErrorOnDuplicatePartNumber = false;
                     ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                    DataEntryView.IsDirty = false;
                 }
             }
             catch (MissingPartNameException)
@@ -155,7 +157,6 @@ namespace VehicleManager.Presenters
             {
                 ReloadGrid = true;
                 DataEntryView.SaveInProgress = false;
-                DataEntryView.IsDirty = false;
             }
         }
 

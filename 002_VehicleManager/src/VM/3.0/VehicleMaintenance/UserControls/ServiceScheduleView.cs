@@ -1774,7 +1774,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
                 svcScheds.FillFromStoredProcedure("SERVICESCHEDULES");
                 svcScheds.Sort = "NEXTDUEDATE";
                svcScheds.Filter = "Vehicle_ID = '" + VehicleID.ToString() +
-                     "' AND NextDueDate <= '" + selectDateRange.dateTimePickerEnd.Value.ToUniversalTime().ToString() + "' AND VehicleStatus = 1";
+                     "' AND NextDueDate <= #" + selectDateRange.dateTimePickerEnd.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND VehicleStatus = 1";
 
                 ScheduledServiceReport rp = new ScheduledServiceReport();
                 rp.DataSource = svcScheds.DefaultView;

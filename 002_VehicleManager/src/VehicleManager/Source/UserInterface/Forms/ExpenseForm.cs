@@ -548,7 +548,7 @@ namespace TelreRo.VehicleMaintenance
 			this.cboParts.Location = new System.Drawing.Point(82, 18);
 			this.cboParts.Name = "cboParts";
 			this.cboParts.Size = new System.Drawing.Size(216, 21);
-			this.cboParts.Sorted = true;
+			this.cboParts.Sorted = false;
 			this.cboParts.TabIndex = 16;
 			this.cboParts.ValueMember = "PartId";
 			this.cboParts.SelectionChangeCommitted += new System.EventHandler(this.cboParts_SelectionChangeCommitted);
@@ -629,7 +629,7 @@ namespace TelreRo.VehicleMaintenance
 			this.cboMaterials.Location = new System.Drawing.Point(82, 20);
 			this.cboMaterials.Name = "cboMaterials";
 			this.cboMaterials.Size = new System.Drawing.Size(216, 21);
-			this.cboMaterials.Sorted = true;
+			this.cboMaterials.Sorted = false;
 			this.cboMaterials.TabIndex = 16;
 			this.cboMaterials.ValueMember = "PartId";
 			this.cboMaterials.SelectionChangeCommitted += new System.EventHandler(this.cboMaterials_SelectionChangeCommitted);
@@ -1182,7 +1182,7 @@ namespace TelreRo.VehicleMaintenance
 		{
 			if(rbShowAllMaterial.Checked)
 			{
-				loadMaterials(new TelreRo.VehicleMaintenance.BusinessLogic.Vehicle());
+				loadAllMaterials();
 			}
 		}
 

@@ -973,7 +973,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             p.MANUFACTURER = this.txtManufacturer.Text;
             p.PARTNAME = this.PartName;
             p.PARTNUMBER = this.txtPartNumber.Text;
-            p.PARTTYPE = this.cboPartType.SelectedItem.ToString();
+            p.PARTTYPE = Convert.ToString(this.cboPartType.SelectedItem);
             p.PRICE = Convert.ToSingle(this.txtPrice.Value);
             // new parts have a default quantity of 1.
             p.QUANTITY = 1;
@@ -1040,7 +1040,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             part.MANUFACTURER = this.txtManufacturer.Text;
             part.PARTNAME = this.PartName;
             part.PARTNUMBER = this.txtPartNumber.Text;
-            part.PARTTYPE = this.cboPartType.SelectedItem.ToString();
+            part.PARTTYPE = Convert.ToString(this.cboPartType.SelectedItem);
             part.PRICE = Convert.ToSingle(this.txtPrice.Value);
             if (this.cboVendorName.SelectedValue != System.DBNull.Value && this.cboVendorName.SelectedValue != null)
             {

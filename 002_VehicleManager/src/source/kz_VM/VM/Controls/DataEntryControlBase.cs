@@ -547,6 +547,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         protected override void Dispose(bool disposing)
         {
             if( disposing ) {
+                Application.Idle -= Application_Idle;
                 if( components != null ) {
                     components.Dispose();
                 }

@@ -118,9 +118,19 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             foreach (string path in paths)
             {
+                byte[] data;
+                try
+                {
+                    data = File.ReadAllBytes(path);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    MessageBoxInformation.Show("The file " + path + " cannot be read.", "Cannot add file");
+                    continue;
+                }
                 attachments.AddNew();
                 attachments.FileName = Path.GetFileName(path);
-                attachments.FileData = File.ReadAllBytes(path);
+                attachments.FileData = data;
                 attachments.IsPicture = Array.IndexOf(pictureExtensions, Path.GetExtension(path).ToLowerInvariant()) >= 0;
             }
             loadList();

@@ -702,7 +702,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             {
                 if (value == string.Empty)
                 {
-                    numericUpDownReminderDistance.Value = Decimal.Zero;
+                    numericUpDownReminderDistance.Value = this.numericUpDownReminderDistance.Minimum;
                 }
                 else
                 {

@@ -960,7 +960,7 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
-			cmd.CommandText = "EXECUTE PROCEDURE PD_SERVICETEMPLATEITEMS (?,?,?,?,?,?,?)";
+			cmd.CommandText = "EXECUTE PROCEDURE PD_SERVICETEMPLATEITEMS (?)";
 			FbParameter p;
 			
 			p = cmd.Parameters.Add(Parameters.SERVICETEMPLATEITEMID);

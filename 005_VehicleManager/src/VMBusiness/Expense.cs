@@ -36,7 +36,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
             if (expensedataset.Tables[0].Rows.Count == 0)
                 throw new InvalidExpenseException();
             expensedatarow = expensedataset.Tables[0].Rows[0];
-            originalQuantity = Convert.ToInt32(expensedataset.Tables[0].Rows[0]["QUANTITY"]);
+            if (expensedataset.Tables[0].Rows[0]["QUANTITY"] != DBNull.Value)
+                originalQuantity = Convert.ToInt32(expensedataset.Tables[0].Rows[0]["QUANTITY"]);
         }
         /// <summary>
         /// Start with a DataRow for an existing expense

@@ -23,10 +23,11 @@ namespace TelreRo.VehicleMaintenance
         public static int ParseToInt(this string value, bool throwErrorIfUnParsable, int defaultValue = 0)
         {
             int result = 0;
+            decimal decimalResult;
             if (Int32.TryParse(value, out result))
                 return result;
-            else if (value.Contains(".") || value.Contains(","))
-                return Convert.ToInt32(Math.Round(Convert.ToDecimal(value), 0));
+            else if ((value.Contains(".") || value.Contains(",")) && Decimal.TryParse(value, out decimalResult))
+                return Convert.ToInt32(Math.Round(decimalResult, 0));
             else
             {
                 if (throwErrorIfUnParsable)
@@ -48,10 +49,11 @@ namespace TelreRo.VehicleMaintenance
         public static Int64 ParseToInt64(this string value, bool throwErrorIfUnParsable, int defaultValue = 0)
         {
             Int64 result = 0;
+            decimal decimalResult;
             if (Int64.TryParse(value, out result))
                 return result;
-            else if (value.Contains(".") || value.Contains(","))
-                return Convert.ToInt64(Math.Round(Convert.ToDecimal(value), 0));
+            else if ((value.Contains(".") || value.Contains(",")) && Decimal.TryParse(value, out decimalResult))
+                return Convert.ToInt64(Math.Round(decimalResult, 0));
             else
             {
                 if (throwErrorIfUnParsable)

@@ -359,6 +359,10 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                     carryOverVolume = Convert.ToDecimal(fuellogdatarow[partialFillVolumeColumnName]);
                 }
                 
+                if (float.IsNaN(OdometerChange) || float.IsNaN(Volume))
+                {
+                    return 0;
+                }
                 return Math.Round(FuelEfficiencyCalculator.GetEfficiencyValue( (decimal)OdometerChange + carryOverMiles, (decimal)Volume + carryOverVolume),1);
             }
         }

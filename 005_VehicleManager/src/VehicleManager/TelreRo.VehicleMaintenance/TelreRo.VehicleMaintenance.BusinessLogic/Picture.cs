@@ -58,7 +58,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 
         public void Clear()
         {
-            FileName = string.Empty;
+            filename = string.Empty;
+            image = null;
             if (ImageCleared != null)
             {
                 ImageCleared(null, null);

@@ -37,7 +37,8 @@ namespace TelreRo.VehicleManager.BLL
             {
                 CONTACT c = new CONTACT();
                 c.LoadFromRawSql("SELECT MAX(CONTACTID) FROM CONTACT");
-                return System.Convert.ToInt32(c.DefaultView.Table.Rows[0][0]);
+                object maxID = c.DefaultView.Table.Rows[0][0];
+                return System.Convert.IsDBNull(maxID) ? 0 : System.Convert.ToInt32(maxID);
             }
         }
 

@@ -121,6 +121,10 @@ namespace VehicleManager.Tests
             Assert.Equal(1, added);
             Assert.False(control.ContainsUpdatedFiles);
             Assert.Equal("File Attachments (1)", tab.Text);
+            // a folder dropped on the list is refused with a message, and no empty attachment is left
+            Dialogs(() => control.AddFiles(Path.GetTempPath()), Answer(DialogResult.OK));
+            Saw("Cannot add file");
+            Assert.False(control.ContainsUpdatedFiles);
             var reread = new TelreRo.VehicleMaintenance.UserControls.FileAttachments { RecordType = "Vehicle", RecordNumber = 7 };
             reread.Build();
             ListViewItem item = Find<ListView>(reread, "listViewFiles").Items.Cast<ListViewItem>().Single();

@@ -155,6 +155,31 @@ namespace VehicleManager.Tests
         }
 
         [Fact]
+        public void PartStoredWithoutATypeIsLinkedAndMadeAgainUnderANewNumber()
+        {
+            TestDatabase.Fresh();
+            NewVehicle(1000f);
+            PART pads = PartTests.NewPart("Brake Pads", "BP-1");
+            pads.PRICE = 20f;
+            pads.Save();
+            using (Start())
+            {
+                Control parts = Tab("tabPagePartsMaterials", "vehiclePartView1");
+                Click(parts, "toolBar2", "toolBarButtonNew");
+                Find<ComboBox>(parts, "cboPartName").SelectedValue = pads.PARTID;
+                Click(parts, "toolBar2", "toolBarButtonSave");
+                Click(parts, "toolBar2", "toolBarButtonNew");
+                Find<ComboBox>(parts, "cboPartName").SelectedValue = pads.PARTID;
+                Find<TextBox>(parts, "txtPartNumber").Text = "BP-2";
+                Click(parts, "toolBar2", "toolBarButtonSave");
+                Assert.Equal("Parts/Materials (2)", parts.Parent.Text);
+            }
+            VEHICLEPARTSVIEW linked = new VEHICLEPARTSVIEW();
+            linked.LoadAll();
+            Assert.Equal(new[] { "BP-1 ", "BP-2 " }, linked.DefaultView.Table.Rows.Cast<System.Data.DataRow>().Select(r => r["PARTNUMBER"] + " " + r["PARTTYPE"]).OrderBy(n => n));
+        }
+
+        [Fact]
         public void ScheduledItemShowsItsDueDateAndStatusAndCompletingItLogsTheServiceAndMovesTheDueDate()
         {
             TestDatabase.Fresh();
@@ -253,6 +278,9 @@ namespace VehicleManager.Tests
             NewVehicle(12000f);
             ServiceTests.NewServiceItem("Oil Change");
             NewPart();
+            PART coolant = PartTests.NewPart("Coolant", "CL-1");
+            coolant.PARTTYPE = "Material";
+            coolant.Save();
             using (Start())
             {
                 Control log = Tab("tabPageServiceLog", "serviceHistoryView1");
@@ -267,6 +295,12 @@ namespace VehicleManager.Tests
                     Find<Button>(f, "btnOk").PerformClick();
                 }, Answer(DialogResult.OK), f =>
                 {
+                    // every material is offered again once all materials are asked for after the vehicle's own
+                    Find<RadioButton>(f, "rbMaterials").Checked = true;
+                    Find<RadioButton>(f, "rbShowMaterialsForVehicle").Checked = true;
+                    Find<RadioButton>(f, "rbShowAllMaterial").Checked = true;
+                    Assert.Single(Find<ComboBox>(f, "cboMaterials").Items);
+                    Find<RadioButton>(f, "rbParts").Checked = true;
                     Find<RadioButton>(f, "rbShowAllParts").Checked = true;
                     Find<ComboBox>(f, "cboParts").SelectedIndex = 0;
                     Find<NumericUpDown>(f, "txtPricePerUnit").Value = 4.5m;

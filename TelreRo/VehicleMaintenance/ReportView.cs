@@ -450,10 +450,10 @@ namespace TelreRo.VehicleMaintenance
         private void loadVendorContactsReport(bool OpenInNewWindow)
         {
             ContactsListReport report = new ContactsListReport();
-            CONTACTVIEW vendor = new CONTACTVIEW();
-            vendor.LoadAll();
-            vendor.Sort = "LASTNAME";
-            report.DataSource = vendor.DefaultView;
+            CONTACTVIEW contacts = new CONTACTVIEW();
+            contacts.LoadAll();
+            contacts.Sort = "LASTNAME";
+            report.DataSource = contacts.DefaultView;
             this.previewReport(OpenInNewWindow, report);
         }
 

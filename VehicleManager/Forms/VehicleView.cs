@@ -483,7 +483,7 @@ namespace VehicleManager.Forms
             return 0;
         }
 
-        private ListViewItem removeVehicleFromListView(int vehicleid)
+        private ListViewItem findVehicleListItem(int vehicleid)
         {
             string vID = vehicleid.ToString();
             if (lvVehicles.Items.ContainsKey(vID))
@@ -1885,8 +1885,8 @@ namespace VehicleManager.Forms
 
         private void txtMODELYEAR_KeyPress(object sender, KeyPressEventArgs e)
         {
-            const char Delete = (char)8;
-            if (e.KeyChar != Delete)
+            const char Backspace = (char)8;
+            if (e.KeyChar != Backspace)
             {
                 if (!char.IsNumber(e.KeyChar))
                 {
@@ -2307,7 +2307,7 @@ namespace VehicleManager.Forms
         {
             int vehicleID = (int)sender;
             int currentItemIndex = getListIndex(vehicleID);
-            lvVehicles.Items.Remove(removeVehicleFromListView(vehicleID));
+            lvVehicles.Items.Remove(findVehicleListItem(vehicleID));
 
             if (currentItemIndex < lvVehicles.Items.Count)
             {

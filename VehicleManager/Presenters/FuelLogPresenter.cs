@@ -268,7 +268,7 @@ namespace VehicleManager.Presenters
         private void LoadPickListCombos()
         {
             LoadFuelBrandsCombo();
-            LoadFuelGradCombo();
+            LoadFuelGradeCombo();
             LoadStateProvinceCombo();
             LoadPersonnelCombo();
         }
@@ -299,7 +299,7 @@ namespace VehicleManager.Presenters
             setCurrentStateProvince();
         }
 
-        private void LoadFuelGradCombo()
+        private void LoadFuelGradeCombo()
         {
             PickListValues fuelGrades = new PickListValues();
             fuelGrades.LoadFuelGrades();
@@ -370,8 +370,8 @@ namespace VehicleManager.Presenters
                 FUELLOG fuelLogDB = new FUELLOG();
 
                 fuelLogDB.GetAggregateData(vehicleId);
-                double totalMiles = (double)fuelLogDB.TotalOdometerChange();
-                double totalGallons = fuelLogDB.TotalVolume();
+                double totalDistance = (double)fuelLogDB.TotalOdometerChange();
+                double totalVolume = fuelLogDB.TotalVolume();
                 totalFuelCost = fuelLogDB.TotalFuelCost();
 
                 fuelLogDB.GetLastFuelLog(vehicleId);
@@ -379,14 +379,14 @@ namespace VehicleManager.Presenters
                 {
                      if (!fuelLogDB.ISCOMPLETEFILLUP)
                     {
-                        totalMiles -= fuelLogDB.ODOMETERCHANGE;
-                        totalGallons -= fuelLogDB.VOLUME;
+                        totalDistance -= fuelLogDB.ODOMETERCHANGE;
+                        totalVolume -= fuelLogDB.VOLUME;
                     }
                 }
 
                 averageEfficiency = Math.Round(Convert.ToDouble(
-                        FuelEfficiencyCalculator.GetEfficiencyValue(Convert.ToDecimal(totalMiles, CultureInfo.InvariantCulture),
-                        Convert.ToDecimal(totalGallons, CultureInfo.InvariantCulture))), 1);
+                        FuelEfficiencyCalculator.GetEfficiencyValue(Convert.ToDecimal(totalDistance, CultureInfo.InvariantCulture),
+                        Convert.ToDecimal(totalVolume, CultureInfo.InvariantCulture))), 1);
             }
             ViewManager.FuelLogView.SetTotalFuelCost("Total Fuel Cost: " + String.Format(UnitOfMeasure.CurrencyFormatString, totalFuelCost));
             ViewManager.FuelLogView.SetAverageFuelEfficiency("Average Fuel Efficiency: " + averageEfficiency.ToString(CultureInfo.CurrentCulture).Replace("NaN", String.Empty));

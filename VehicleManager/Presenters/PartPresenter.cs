@@ -168,8 +168,8 @@ namespace VehicleManager.Presenters
                 foreach (DataGridViewRow row in (DataGridViewSelectedRowCollection)sender)
                 {
                     // Check for New ("to be added") rows
-                    var id = ((DataRowView)row.DataBoundItem)[0].Equals(DBNull.Value);
-                    if (id == true)
+                    var isNewRow = ((DataRowView)row.DataBoundItem)[0].Equals(DBNull.Value);
+                    if (isNewRow == true)
                     {
                         ((DataGridView)DataEntryView.EntryGridView).Rows.Remove(row);
                     }

@@ -79,14 +79,14 @@ namespace VehicleManager.Presenters
 
         private void VEHICLE_OdometerUpdated(object sender, EventArgs e)
         {
-            VEHICLE view = (VEHICLE)sender;
+            VEHICLE vehicle = (VEHICLE)sender;
 
             Boolean isDirty = ViewManager.VehicleView.IsDirty;
 
-            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == view.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vehicle.VEHICLEID)
             {
-                ViewManager.VehicleView.CurrentOdometer = view.ODOMETERREADING;
-                ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING = view.ODOMETERREADING;
+                ViewManager.VehicleView.CurrentOdometer = vehicle.ODOMETERREADING;
+                ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING = vehicle.ODOMETERREADING;
 
                 ViewManager.VehicleView.IsDirty = isDirty;
             }
@@ -99,8 +99,8 @@ namespace VehicleManager.Presenters
 
         private void ServiceScheduleWithStatus_ServiceScheduleUpdated(object sender, EventArgs e)
         {
-            ServiceScheduleWithStatus view = (ServiceScheduleWithStatus)sender;
-            int vehicleID = view.VEHICLE_ID;
+            ServiceScheduleWithStatus schedule = (ServiceScheduleWithStatus)sender;
+            int vehicleID = schedule.VEHICLE_ID;
             ViewManager.VehicleView.RefreshSelectedVehicleStatus(vehicleID);
         }
 

@@ -15,10 +15,10 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         /// <summary>
         /// Creates a collection of <see cref="Expense"/>
         /// </summary>
-        /// <param name="fillLocation">Fill location or not</param>
-        public ExpenseCollection(bool fillLocation)
+        /// <param name="fillCollection">Fill the collection or not</param>
+        public ExpenseCollection(bool fillCollection)
         {
-            if (fillLocation)
+            if (fillCollection)
             {
                 expensedataset = new ExpenseDataSet();
                 foreach (System.Data.DataRow dr in this.expensedataset.Tables[0].Rows)

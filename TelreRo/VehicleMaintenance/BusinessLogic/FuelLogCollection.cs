@@ -29,9 +29,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         /// </summary>
         public event EventHandler FuelLogUpdated;
 
-        public FuelLogCollection(bool fillLocation)
+        public FuelLogCollection(bool fillCollection)
         {
-            if (fillLocation)
+            if (fillCollection)
             {
                 FUELLOG FuelLogEntries = new FUELLOG();
                 FuelLogEntries.LoadAll();

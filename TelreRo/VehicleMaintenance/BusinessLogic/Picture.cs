@@ -113,23 +113,23 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         public static Image resizeImage(Bitmap image)
         {
             image.NormalizeOrientation();
-            const int FURNITURE_SHEET_MAX_HEIGHT = 300;
-            const int FURNITURE_SHEET_MAX_WIDTH = 300;
+            const int MAX_PICTURE_HEIGHT = 300;
+            const int MAX_PICTURE_WIDTH = 300;
             ImageResize resize = new ImageResize();
             resize.Image = image;
             resize.PreserveAspectRatio = true;
-            if (image.Size.Width > FURNITURE_SHEET_MAX_WIDTH || image.Size.Height > FURNITURE_SHEET_MAX_HEIGHT)
+            if (image.Size.Width > MAX_PICTURE_WIDTH || image.Size.Height > MAX_PICTURE_HEIGHT)
             {
                 if (image.Size.Width > image.Size.Height)
                 {
-                    if (image.Size.Width > FURNITURE_SHEET_MAX_WIDTH)
+                    if (image.Size.Width > MAX_PICTURE_WIDTH)
                     {
-                        resize.Width = FURNITURE_SHEET_MAX_WIDTH;
+                        resize.Width = MAX_PICTURE_WIDTH;
                     }
                 }
                 else
                 {
-                    resize.Height = FURNITURE_SHEET_MAX_HEIGHT;
+                    resize.Height = MAX_PICTURE_HEIGHT;
                 }
                 return resize.GetThumbnail();
             }

@@ -1353,25 +1353,25 @@ namespace TelreRo.VehicleMaintenance.UserControls
                   try
                   {
                     Cursor.Current = Cursors.WaitCursor;
-                    ServiceAndExpenseSummary sesr = new ServiceAndExpenseSummary();
+                    ServiceAndExpenseSummary report = new ServiceAndExpenseSummary();
                     
-                    SERVICEEXPENSESUMMARY sumresult = new SERVICEEXPENSESUMMARY();
+                    SERVICEEXPENSESUMMARY serviceSummary = new SERVICEEXPENSESUMMARY();
 
-                    sumresult.Where.COMPLETION_DATE.BetweenBeginValue = dateForm.dateTimePickerBegin.Value;
-                    sumresult.Where.COMPLETION_DATE.BetweenEndValue = dateForm.dateTimePickerEnd.Value;
-                    sumresult.Where.COMPLETION_DATE.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Between;
-                    sumresult.Where.COMPLETION_DATE.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
-                    sumresult.Where.VEHICLEID.Value = global::VehicleManager.ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
-                    sumresult.Where.VEHICLEID.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
-                    sumresult.Where.VEHICLEID.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
-                    sumresult.Query.Load();
-                    sesr.DataSource = sumresult.DefaultView;
-                    sesr.PaperKind = AppSettings.Default.DefaultPaperKind;
-                    sesr.PageHeight = sesr.DefaultPageHeight;
-                    sesr.PageWidth = sesr.DefaultPageWidth;
-                    sesr.SizeControlsToFitWidth();
-                    sesr.PrintingSystem.PageSettingsChanged += new EventHandler(PrintingSystem_PageSettingsChanged);
-                    using (DevExpress.XtraReports.UI.ReportPrintTool tool = new DevExpress.XtraReports.UI.ReportPrintTool(sesr, false))
+                    serviceSummary.Where.COMPLETION_DATE.BetweenBeginValue = dateForm.dateTimePickerBegin.Value;
+                    serviceSummary.Where.COMPLETION_DATE.BetweenEndValue = dateForm.dateTimePickerEnd.Value;
+                    serviceSummary.Where.COMPLETION_DATE.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Between;
+                    serviceSummary.Where.COMPLETION_DATE.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
+                    serviceSummary.Where.VEHICLEID.Value = global::VehicleManager.ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
+                    serviceSummary.Where.VEHICLEID.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
+                    serviceSummary.Where.VEHICLEID.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
+                    serviceSummary.Query.Load();
+                    report.DataSource = serviceSummary.DefaultView;
+                    report.PaperKind = AppSettings.Default.DefaultPaperKind;
+                    report.PageHeight = report.DefaultPageHeight;
+                    report.PageWidth = report.DefaultPageWidth;
+                    report.SizeControlsToFitWidth();
+                    report.PrintingSystem.PageSettingsChanged += new EventHandler(PrintingSystem_PageSettingsChanged);
+                    using (DevExpress.XtraReports.UI.ReportPrintTool tool = new DevExpress.XtraReports.UI.ReportPrintTool(report, false))
                     {
                       tool.PreviewForm.SaveState = ReportView.RegistryWritePermissions();
                       tool.ShowPreviewDialog();

@@ -589,7 +589,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         public void RemoveServiceItem(TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem serviceItem)
         {
             int pos = getListIndex(serviceItem);
-            lvServiceItems.Items.Remove(removeServiceItemEntryFromListView(serviceItem));
+            lvServiceItems.Items.Remove(findServiceItemListItem(serviceItem));
             if (pos < lvServiceItems.Items.Count)
             {
                 lvServiceItems.Items[pos].Selected = true;
@@ -636,7 +636,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             return 0;
         }
 
-        private ListViewItem removeServiceItemEntryFromListView(TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem serviceItem)
+        private ListViewItem findServiceItemListItem(TelreRo.VehicleMaintenance.BusinessLogic.ServiceItem serviceItem)
         {
             foreach (ListViewItem t in lvServiceItems.Items)
             {

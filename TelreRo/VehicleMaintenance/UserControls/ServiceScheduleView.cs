@@ -1592,7 +1592,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
     /// </summary>
     /// <param name="serviceschedule">The service schedule to look up</param>
     /// <returns>A reference to the matching list item, or null if none matches</returns>
-    private ListViewItem removeServiceScheduleFromListView(ServiceSchedule serviceschedule)
+    private ListViewItem findServiceScheduleListItem(ServiceSchedule serviceschedule)
     {
         foreach (ListViewItem lvi in lvServiceScheduleEntries.Items)
             if (lvi.SubItems[1].Text == serviceschedule.ServiceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
@@ -1828,17 +1828,17 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
         ServiceScheduleEntries.LoadByVehicleID(VehicleView.SelectedVehicle.VEHICLEID, false);
         foreach (DataRow dr in Changes.DefaultView.Table.Rows)
         {
-            int fk_sid = -1;
+            int serviceItemId = -1;
             if (dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Modified)
             {
-                fk_sid = Convert.ToInt32(dr["SERVICEITEM_ID"]);
+                serviceItemId = Convert.ToInt32(dr["SERVICEITEM_ID"]);
             }
             if (dr.RowState == DataRowState.Deleted)
             {
-                fk_sid = Convert.ToInt32(dr["SERVICEITEM_ID", DataRowVersion.Original]);
+                serviceItemId = Convert.ToInt32(dr["SERVICEITEM_ID", DataRowVersion.Original]);
             }
             ServiceScheduleEntries.Filter = "VEHICLE_ID = " + VehicleView.SelectedVehicle.VEHICLEID.ToString()
-                + " AND SERVICEITEM_ID = " + fk_sid.ToString();
+                + " AND SERVICEITEM_ID = " + serviceItemId.ToString();
             if (ServiceScheduleEntries.RowCount > 0)
             {
                 do
@@ -1862,10 +1862,10 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
 
         ServiceScheduleEntries.Rewind();
         do {
-            string serviceId = ((TelreRo.VehicleManager.DAL._SERVICESCHEDULE)ServiceScheduleEntries).SERVICESCHEDULEID.ToString();
-            if (lvServiceScheduleEntries.Items.ContainsKey(serviceId))
+            string serviceScheduleId = ((TelreRo.VehicleManager.DAL._SERVICESCHEDULE)ServiceScheduleEntries).SERVICESCHEDULEID.ToString();
+            if (lvServiceScheduleEntries.Items.ContainsKey(serviceScheduleId))
             {
-                ListViewItem item = lvServiceScheduleEntries.Items[serviceId];
+                ListViewItem item = lvServiceScheduleEntries.Items[serviceScheduleId];
                 setStatusIndicator(ServiceScheduleEntries.ServiceStatus, item);
             }
         } while (ServiceScheduleEntries.MoveNext());

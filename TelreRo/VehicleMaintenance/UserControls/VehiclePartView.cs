@@ -803,10 +803,10 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             get
             {
-                string partNameAndNumber = " (" + this.txtPartNumber.Text + ")";
-                if (this.cboPartName.Text.ToString().EndsWith(partNameAndNumber))
+                string partNumberSuffix = " (" + this.txtPartNumber.Text + ")";
+                if (this.cboPartName.Text.ToString().EndsWith(partNumberSuffix))
                 {
-                    return this.cboPartName.Text.Substring(0, this.cboPartName.Text.IndexOf(partNameAndNumber));
+                    return this.cboPartName.Text.Substring(0, this.cboPartName.Text.IndexOf(partNumberSuffix));
                 }
                 else
                 {

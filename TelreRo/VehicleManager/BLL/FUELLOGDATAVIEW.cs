@@ -99,7 +99,7 @@ namespace TelreRo.VehicleManager.BLL
             Sort = "VEHICLEID, FILLUPDATE, ENDODOMETER";
             if (this.RowCount > 0)
             {
-                bool prevIsCompleteFillUp = false;
+                bool prevIsPartialFill = false;
                 int prevID = -1;
                 int prevFuelLogID = -1;
                     
@@ -109,13 +109,13 @@ namespace TelreRo.VehicleManager.BLL
                 {
                     if (prevID != this.VEHICLEID)
                     {
-                        if (prevIsCompleteFillUp)
+                        if (prevIsPartialFill)
                             this.PartialFillFuelLogIDsToExclude.Add(prevFuelLogID);
 
                         prevID = this.VEHICLEID;
                     }
 
-                    prevIsCompleteFillUp = !ISCOMPLETEFILLUP;
+                    prevIsPartialFill = !ISCOMPLETEFILLUP;
                     prevFuelLogID = this.FUELLOGID;
                 }
                 while (this.MoveNext());

@@ -67,9 +67,9 @@ namespace TelreRo.VehicleManager.BLL
         {
             get
             {
-                PERSONNEL maxID = new PERSONNEL();
-                maxID.LoadFromRawSql("SELECT MAX(PERSONNELID) FROM PERSONNEL");
-                object value = maxID.DefaultView.Table.Rows[0][0];
+                PERSONNEL personnel = new PERSONNEL();
+                personnel.LoadFromRawSql("SELECT MAX(PERSONNELID) FROM PERSONNEL");
+                object value = personnel.DefaultView.Table.Rows[0][0];
                 return Convert.IsDBNull(value) ? 0 : Convert.ToInt32(value);
             }
 

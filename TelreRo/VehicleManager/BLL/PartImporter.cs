@@ -137,7 +137,7 @@ namespace TelreRo.VehicleManager.BLL
       {
         try
         {
-          Boolean recordIsNotNew = true;
+          Boolean recordIsNew = true;
 
           if (this.updateMatchingRecords)
           {
@@ -149,11 +149,11 @@ namespace TelreRo.VehicleManager.BLL
               ((PART)this.BusinessEntity).Where.PARTNUMBER.Conjuction = WhereParameter.Conj.And;
               ((PART)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }
           }
 
-          if (recordIsNotNew)
+          if (recordIsNew)
           {
             this.BusinessEntity.AddNew();
             setDefaultValues();

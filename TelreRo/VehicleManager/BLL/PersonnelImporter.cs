@@ -82,7 +82,7 @@ namespace TelreRo.VehicleManager.BLL
       {
         try
         {
-          Boolean recordIsNotNew = true;          
+          Boolean recordIsNew = true;          
 
           if (updateMatchingRecords)
           {
@@ -94,13 +94,13 @@ namespace TelreRo.VehicleManager.BLL
               ((PERSONNEL)this.BusinessEntity).Where.PERSONNELNUMBER.Conjuction = WhereParameter.Conj.And;
               ((PERSONNEL)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }
 
             // If our first attempt at matching an existing person to the current row in the CSV file
             // failed, try matching on both first and last names.
             if (((firstNameColumn != -1) && (lastNameColumn != -1)) &&
-                 recordIsNotNew)
+                 recordIsNew)
             {
               ((PERSONNEL)this.BusinessEntity).FlushData();
               ((PERSONNEL)this.BusinessEntity).Where.FIRSTNAME.Value = CsvFile[firstNameColumn].ToString().Trim();
@@ -111,11 +111,11 @@ namespace TelreRo.VehicleManager.BLL
               ((PERSONNEL)this.BusinessEntity).Where.LASTNAME.Conjuction = WhereParameter.Conj.And;
               ((PERSONNEL)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }
           }
 
-          if (recordIsNotNew)
+          if (recordIsNew)
           {
             this.BusinessEntity.AddNew();
             setDefaultValues();

@@ -45,16 +45,16 @@ namespace TelreRo.VehicleManager.BLL
             if (RowState() == DataRowState.Deleted)
                 return;
 
-            SERVICELOGVIEW catchView = new SERVICELOGVIEW();
-            if (catchView.LoadByServiceID(SERVICEID))
+            SERVICELOGVIEW savedView = new SERVICELOGVIEW();
+            if (savedView.LoadByServiceID(SERVICEID))
             {
                 // have to check for existence, cause accessor is clearly broken
                 if (!this.DefaultView.Table.Columns.Contains("TOTALEXPENSE"))
                     this.DefaultView.Table.Columns.Add("TOTALEXPENSE");
                 if (!this.DefaultView.Table.Columns.Contains("DESCRIPTION"))
                     this.DefaultView.Table.Columns.Add("DESCRIPTION");
-                this.TOTALEXPENSE = catchView.TOTALEXPENSE;
-                this.DESCRIPTION = catchView.DESCRIPTION;
+                this.TOTALEXPENSE = savedView.TOTALEXPENSE;
+                this.DESCRIPTION = savedView.DESCRIPTION;
             }
         }
         public double TOTALEXPENSE

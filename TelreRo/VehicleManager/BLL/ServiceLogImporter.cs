@@ -87,11 +87,11 @@ namespace TelreRo.VehicleManager.BLL
           String notes = getStringValue("Notes");
           String odoreading = getStringValue("Odometer Reading");
           String servicedescription = getStringValue("Service Description");
-          String vehicleid = getStringValue("VIN or Vehicle Number");          
+          String vehicleIdentifier = getStringValue("VIN or Vehicle Number");          
 
           // The following methods should either return a valid value or throw
           // the apropriate ApplicationException.
-          int vehicleidint = getVehicleID(vehicleid);
+          int vehicleidint = getVehicleID(vehicleIdentifier);
           int servicedescriptionid = getServiceID(servicedescription);
           decimal odoreadingdecimal = getDecimal(odoreading);
           DateTime servicedate = getDate(servicedatestring);

@@ -68,14 +68,14 @@ namespace TelreRo.VehicleManager.BLL
 
             // wrap save so we can let parent listeners know when data changes..
 
-            System.Data.DataTable deletedVendor = DefaultView.Table.GetChanges(System.Data.DataRowState.Deleted);
+            System.Data.DataTable changedVendor = DefaultView.Table.GetChanges(System.Data.DataRowState.Deleted);
 
-            if (deletedVendor != null)
+            if (changedVendor != null)
             {
                 base.Save();
                 if (VendorDeleted != null)
                 {
-                    VendorDeleted(deletedVendor, null);
+                    VendorDeleted(changedVendor, null);
                 }
             }
             else if (DefaultView.Table.GetChanges(System.Data.DataRowState.Added) != null)
@@ -88,13 +88,13 @@ namespace TelreRo.VehicleManager.BLL
             }
             else
             {
-                deletedVendor = DefaultView.Table.GetChanges(System.Data.DataRowState.Modified);
-                if (deletedVendor != null)
+                changedVendor = DefaultView.Table.GetChanges(System.Data.DataRowState.Modified);
+                if (changedVendor != null)
                 {
                     base.Save();
                     if (VendorUpdated != null)
                     {
-                        VendorUpdated(deletedVendor, null);
+                        VendorUpdated(changedVendor, null);
                     }
                 }
             }

@@ -89,7 +89,7 @@ namespace TelreRo.VehicleManager.BLL
       {
         try
         {                                
-          Boolean recordIsNotNew = true;          
+          Boolean recordIsNew = true;          
 
           if (updateMatchingRecords)
           {
@@ -101,24 +101,24 @@ namespace TelreRo.VehicleManager.BLL
               ((VEHICLE)this.BusinessEntity).Where.VIN.Conjuction = WhereParameter.Conj.And;
               ((VEHICLE)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }
 
             // If our first attempt at matching an existing vehicle to the current row in the CSV file
             // failed, try matching the vehicle number.
             if ((vehicleNumberColumn != -1) &&
-                 recordIsNotNew)
+                 recordIsNew)
             {
               ((VEHICLE)this.BusinessEntity).FlushData();
               ((VEHICLE)this.BusinessEntity).Where.VEHICLENUMBER.Value = CsvFile[vehicleNumberColumn].ToString().Trim();
               ((VEHICLE)this.BusinessEntity).Where.VEHICLENUMBER.Operator = WhereParameter.Operand.Equal;
               ((VEHICLE)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }
           }
 
-          if (recordIsNotNew)
+          if (recordIsNew)
           {
             this.BusinessEntity.AddNew();
             setDefaultValues();

@@ -78,7 +78,7 @@ namespace TelreRo.VehicleManager.BLL
       {
         try
         {                                
-          Boolean recordIsNotNew = true;          
+          Boolean recordIsNew = true;          
 
           if (updateMatchingRecords)
           {
@@ -90,11 +90,11 @@ namespace TelreRo.VehicleManager.BLL
               ((VENDOR)this.BusinessEntity).Where.COMPANYNAME.Conjuction = WhereParameter.Conj.And;
               ((VENDOR)this.BusinessEntity).Query.Load();
 
-              recordIsNotNew = (this.BusinessEntity.RowCount == 0);
+              recordIsNew = (this.BusinessEntity.RowCount == 0);
             }                       
           }
 
-          if (recordIsNotNew)
+          if (recordIsNew)
           {
             this.BusinessEntity.AddNew();
             setDefaultValues();

@@ -257,13 +257,13 @@ namespace VehicleManager.Forms
 
         public DateTime LicenseRenewal
         {
-            get => Convert.ToDateTime(DateTimePickerRenewalDate.Value);
+            get => DateTimePickerRenewalDate.Value;
             set => DateTimePickerRenewalDate.Value = value;
         }
 
         public DateTime InsuranceDueDate
         {
-            get => Convert.ToDateTime(dateTimePickerInsuranceDue.Value);
+            get => dateTimePickerInsuranceDue.Value;
             set => dateTimePickerInsuranceDue.Value = value;
         }
 
@@ -476,8 +476,7 @@ namespace VehicleManager.Forms
             string vID = vehicleid.ToString();
             if (lvVehicles.Items.ContainsKey(vID))
             {
-                ListViewItem lvi = lvVehicles.Items[vID];
-                return lvi.Index;
+                return lvVehicles.Items[vID].Index;
             }
 
             return 0;
@@ -488,9 +487,7 @@ namespace VehicleManager.Forms
             string vID = vehicleid.ToString();
             if (lvVehicles.Items.ContainsKey(vID))
             {
-                ListViewItem lvi = lvVehicles.Items[vID];
-
-                return lvi;
+                return lvVehicles.Items[vID];
             }
 
             return null;

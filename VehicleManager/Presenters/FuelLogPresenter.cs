@@ -370,7 +370,7 @@ namespace VehicleManager.Presenters
                 FUELLOG fuelLogDB = new FUELLOG();
 
                 fuelLogDB.GetAggregateData(vehicleId);
-                double totalDistance = (double)fuelLogDB.TotalOdometerChange();
+                double totalDistance = fuelLogDB.TotalOdometerChange();
                 double totalVolume = fuelLogDB.TotalVolume();
                 totalFuelCost = fuelLogDB.TotalFuelCost();
 

@@ -73,8 +73,7 @@ namespace VehicleManager.Presenters
             {
                 try
                 {
-                    int postion = DataEntryView.GridViewBindingSource.Find("partid", partid);
-                    DataEntryView.GridViewBindingSource.Position = postion;
+                    DataEntryView.GridViewBindingSource.Position = DataEntryView.GridViewBindingSource.Find("partid", partid);
                 }
                 catch
                 {

@@ -284,7 +284,7 @@ namespace VehicleManager.Presenters
                     ViewManager.VehicleView.ServiceHistoryView.DataEntryView.Mode = DataEntryMode.New;
                     ViewManager.VehicleView.ServiceHistoryView.CompletionDate = System.DateTime.Now;
                     ViewManager.VehicleView.ServiceHistoryView.Description = string.Empty;
-                    ViewManager.VehicleView.ServiceHistoryView.OdometerReading = Convert.ToSingle(ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING);
+                    ViewManager.VehicleView.ServiceHistoryView.OdometerReading = ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING;
                     ViewManager.VehicleView.ServiceHistoryView.ClearExpenses();
                     ViewManager.VehicleView.ServiceHistoryView.Notes = string.Empty;
                     ViewManager.VehicleView.ServiceHistoryView.FileAttachmentControl.RecordNumber = 0;

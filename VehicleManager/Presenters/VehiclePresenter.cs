@@ -100,8 +100,7 @@ namespace VehicleManager.Presenters
         private void ServiceScheduleWithStatus_ServiceScheduleUpdated(object sender, EventArgs e)
         {
             ServiceScheduleWithStatus schedule = (ServiceScheduleWithStatus)sender;
-            int vehicleID = schedule.VEHICLE_ID;
-            ViewManager.VehicleView.RefreshSelectedVehicleStatus(vehicleID);
+            ViewManager.VehicleView.RefreshSelectedVehicleStatus(schedule.VEHICLE_ID);
         }
 
         private void ServiceScheduleWithStatus_ServiceScheduleDeleted(object sender, EventArgs e)

@@ -252,7 +252,7 @@ namespace VehicleManager.UserControls {
         /// </summary>
         public void SetSplitPosition() {
             if(AppSettings.Default.PartsSplitPosition == -1) {
-                AppSettings.Default.PartsSplitPosition = Convert.ToInt32(Width / 2);
+                AppSettings.Default.PartsSplitPosition = Width / 2;
             }
 
             kryptonSplitContainer1.SplitterDistance = AppSettings.Default.PartsSplitPosition;
@@ -288,8 +288,7 @@ namespace VehicleManager.UserControls {
 
         #region Event handlers
         void ToolBarVendor_ButtonClick(object sender, ToolStripItemClickedEventArgs e) {
-            string tag = e.ClickedItem.Text;
-            HandleButtonClick(tag);
+            HandleButtonClick(e.ClickedItem.Text);
         }
 
         void ToolStripMenuItemDelete_Click(object sender, EventArgs e) {

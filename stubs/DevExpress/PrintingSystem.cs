@@ -160,8 +160,7 @@ namespace DevExpress.XtraPrinting
         {
             var doc = new PrintDocument();
             var settings = doc.DefaultPageSettings;
-            bool landscape = PageWidth > PageHeight;
-            settings.Landscape = landscape;
+            settings.Landscape = PageWidth > PageHeight;
             settings.PaperSize = new PaperSize(PageSettings.PaperKind.ToString(), Math.Min(PageWidth, PageHeight), Math.Max(PageWidth, PageHeight))
             {
                 RawKind = (int)PageSettings.PaperKind

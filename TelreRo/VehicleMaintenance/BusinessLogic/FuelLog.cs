@@ -281,7 +281,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         {
             get
             {
-                return (string)fuellogdatarow["PRICEUNIT"].ToString();
+                return fuellogdatarow["PRICEUNIT"].ToString();
             }
             set
             {

@@ -36,28 +36,28 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         {
             get
             {
-                return (string)this.DataRow["DESCRIPTION"].ToString();
+                return this.DataRow["DESCRIPTION"].ToString();
             }
         }
         public string VehicleDescription
         {
             get
             {
-                return (string)this.DataRow["VEHICLEDESCRIPTION"].ToString();
+                return this.DataRow["VEHICLEDESCRIPTION"].ToString();
             }
         }
         public string VehicleNumber
         {
             get
             {
-                return (string)this.DataRow["VEHICLENUMBER"].ToString();
+                return this.DataRow["VEHICLENUMBER"].ToString();
             }
         }
         public string Notes
         {
             get
             {
-                return (string)this.DataRow["NOTES"].ToString();
+                return this.DataRow["NOTES"].ToString();
             }
         }
         public void Skip()

@@ -137,17 +137,17 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		
 		public bool Contains(ServiceSchedule value)
 		{
-			return List.Contains((ServiceSchedule) value);
+			return List.Contains(value);
 		}
 		
 		public int IndexOf(ServiceSchedule value)
 		{
-			return List.IndexOf((ServiceSchedule) value);
+			return List.IndexOf(value);
 		}
 		
 		public int Add(ServiceSchedule value)
 		{
-			return List.Add((ServiceSchedule) value);
+			return List.Add(value);
 		}
 		
 		public void CopyTo(ServiceSchedule[] array, int index)

@@ -113,17 +113,17 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		
 		public bool Contains(ServiceTemplate value)
 		{
-			return List.Contains((ServiceTemplate) value);
+			return List.Contains(value);
 		}
 		
 		public int IndexOf(ServiceTemplate value)
 		{
-			return List.IndexOf((ServiceTemplate) value);
+			return List.IndexOf(value);
 		}
 		
 		public int Add(ServiceTemplate value)
 		{
-			return List.Add((ServiceTemplate) value);
+			return List.Add(value);
 		}
 		
 		public void CopyTo(ServiceTemplate[] array, int index)

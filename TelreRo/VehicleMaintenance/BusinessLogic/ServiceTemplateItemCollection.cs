@@ -115,17 +115,17 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		
 		public bool Contains(ServiceTemplateItem value)
 		{
-			return List.Contains((ServiceTemplateItem) value);
+			return List.Contains(value);
 		}
 		
 		public int IndexOf(ServiceTemplateItem value)
 		{
-			return List.IndexOf((ServiceTemplateItem) value);
+			return List.IndexOf(value);
 		}
 		
 		public int Add(ServiceTemplateItem value)
 		{
-			return List.Add((ServiceTemplateItem) value);
+			return List.Add(value);
 		}
 		
 		public void CopyTo(ServiceTemplateItem[] array, int index)

@@ -410,8 +410,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 				UnitOfMeasure objUnitOfMeasure = (UnitOfMeasure)obj;
 				if (obj != null)
 				{
-					UnitOfMeasure compareUnit = objUnitOfMeasure;
-					return (this.UnitId.Equals(compareUnit.UnitId));
+					return (this.UnitId.Equals(objUnitOfMeasure.UnitId));
 				}
 			}
 			catch (InvalidCastException)

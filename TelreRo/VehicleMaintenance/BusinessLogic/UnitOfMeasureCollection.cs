@@ -47,9 +47,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 			unitofmeasuredataset = new UnitOfMeasureDataSet(unitType);
 
 			// Add all units of measure to the collection.
-			DataRowCollection unit = unitofmeasuredataset.Tables[0].Rows;
-
-			foreach (DataRow datarow in unit)
+			foreach (DataRow datarow in unitofmeasuredataset.Tables[0].Rows)
 			{
 				UnitOfMeasure unitofmeasure = new UnitOfMeasure();
 				if (datarow["DEFAULT"].ToString() == "1")

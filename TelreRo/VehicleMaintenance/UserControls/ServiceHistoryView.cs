@@ -1075,8 +1075,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
 			try
 			{
 				ListViewItem item = new ListViewItem(ServiceEntries.SERVICEID.ToString(CultureInfo.InvariantCulture));
-				
-        item = new ListViewItem(ServiceEntries.SERVICEID.ToString(CultureInfo.InvariantCulture));
         item.Name = ServiceEntries.SERVICEID.ToString(CultureInfo.InvariantCulture);
 				item.SubItems.Add(ServiceEntries.COMPLETIONDATE.ToShortDateString());
 				item.SubItems.Add(ServiceEntries.DESCRIPTION);

@@ -1862,7 +1862,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
 
         ServiceScheduleEntries.Rewind();
         do {
-            string serviceScheduleId = ((TelreRo.VehicleManager.DAL._SERVICESCHEDULE)ServiceScheduleEntries).SERVICESCHEDULEID.ToString();
+            string serviceScheduleId = ServiceScheduleEntries.SERVICESCHEDULEID.ToString();
             if (lvServiceScheduleEntries.Items.ContainsKey(serviceScheduleId))
             {
                 ListViewItem item = lvServiceScheduleEntries.Items[serviceScheduleId];

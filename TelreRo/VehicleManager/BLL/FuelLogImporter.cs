@@ -334,7 +334,7 @@ namespace TelreRo.VehicleManager.BLL
 				{
 					if (!Single.IsNaN(this.ENDODOMETER))
 					{
-						this.ODOMETERCHANGE = (float)this.ENDODOMETER - (float)this.lastEndOdometer;
+						this.ODOMETERCHANGE = this.ENDODOMETER - (float)this.lastEndOdometer;
 					}
 					else
 					{
@@ -345,7 +345,7 @@ namespace TelreRo.VehicleManager.BLL
 				{
 					if (!Single.IsNaN(this.ODOMETERCHANGE))
 					{
-						this.ENDODOMETER = (float)this.lastEndOdometer + (float)this.ODOMETERCHANGE;
+						this.ENDODOMETER = (float)this.lastEndOdometer + this.ODOMETERCHANGE;
 					}
 					else
 					{

@@ -81,7 +81,7 @@ namespace TelreRo.VehicleManager.BLL
             
             try
             {
-              int newID = DirectDatabaseAccess.CaseInsensitiveLookupValue(destInfo.SourceTable,
+              DirectDatabaseAccess.CaseInsensitiveLookupValue(destInfo.SourceTable,
                                                                           destInfo.SourceDisplayField,
                                                                           distinctValue,
                                                                           destInfo.SourceValueField);

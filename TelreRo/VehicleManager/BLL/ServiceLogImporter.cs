@@ -105,7 +105,7 @@ namespace TelreRo.VehicleManager.BLL
 
             do
             {
-              int v_id = (int)((SERVICE)this.BusinessEntity).VEHICLE_ID;              
+              int v_id = ((SERVICE)this.BusinessEntity).VEHICLE_ID;              
               DateTime v_date = ((SERVICE)this.BusinessEntity).COMPLETIONDATE;
               float v_odo = ((SERVICE)this.BusinessEntity).COMPLETIONODOMETERREADING;
 

@@ -1,4 +1,3 @@
-using CoreData = MyGeneration.dOOdads;
 using MyGeneration.dOOdads;
 using System;
 using System.Data;
@@ -356,31 +355,31 @@ namespace TelreRo.VehicleManager.DAL
 				}
 				
 
-				public CoreData.WhereParameter VEHICLEPARTID
+				public WhereParameter VEHICLEPARTID
 				{
 					get
 					{
-						CoreData.WhereParameter where = new CoreData.WhereParameter(_VEHICLEPART.ColumnNames.VEHICLEPARTID, _VEHICLEPART.Parameters.VEHICLEPARTID);
+						WhereParameter where = new WhereParameter(_VEHICLEPART.ColumnNames.VEHICLEPARTID, _VEHICLEPART.Parameters.VEHICLEPARTID);
 						this._clause._entity.Query.AddWhereParameter(where);
 						return where;
 					}
 				}
 				
-				public CoreData.WhereParameter VEHICLE_ID
+				public WhereParameter VEHICLE_ID
 				{
 					get
 					{
-						CoreData.WhereParameter where = new CoreData.WhereParameter(_VEHICLEPART.ColumnNames.VEHICLE_ID, _VEHICLEPART.Parameters.VEHICLE_ID);
+						WhereParameter where = new WhereParameter(_VEHICLEPART.ColumnNames.VEHICLE_ID, _VEHICLEPART.Parameters.VEHICLE_ID);
 						this._clause._entity.Query.AddWhereParameter(where);
 						return where;
 					}
 				}
 				
-				public CoreData.WhereParameter PART_ID
+				public WhereParameter PART_ID
 				{
 					get
 					{
-						CoreData.WhereParameter where = new CoreData.WhereParameter(_VEHICLEPART.ColumnNames.PART_ID, _VEHICLEPART.Parameters.PART_ID);
+						WhereParameter where = new WhereParameter(_VEHICLEPART.ColumnNames.PART_ID, _VEHICLEPART.Parameters.PART_ID);
 						this._clause._entity.Query.AddWhereParameter(where);
 						return where;
 					}
@@ -392,7 +391,7 @@ namespace TelreRo.VehicleManager.DAL
 			
 			#region Where Parameters
 			
-			public CoreData.WhereParameter VEHICLEPARTID
+			public WhereParameter VEHICLEPARTID
 			{
 				get
 				{
@@ -405,7 +404,7 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			public CoreData.WhereParameter VEHICLE_ID
+			public WhereParameter VEHICLE_ID
 			{
 				get
 				{
@@ -418,7 +417,7 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			public CoreData.WhereParameter PART_ID
+			public WhereParameter PART_ID
 			{
 				get
 				{
@@ -431,9 +430,9 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			private CoreData.WhereParameter _VEHICLEPARTID_W = null;
-			private CoreData.WhereParameter _VEHICLE_ID_W = null;
-			private CoreData.WhereParameter _PART_ID_W = null;
+			private WhereParameter _VEHICLEPARTID_W = null;
+			private WhereParameter _VEHICLE_ID_W = null;
+			private WhereParameter _PART_ID_W = null;
 			#endregion
 
 			public void WhereClauseReset()
@@ -484,31 +483,31 @@ namespace TelreRo.VehicleManager.DAL
 				}
 				
 
-				public CoreData.AggregateParameter VEHICLEPARTID
+				public AggregateParameter VEHICLEPARTID
 				{
 					get
 					{
-						CoreData.AggregateParameter aggregate = new CoreData.AggregateParameter(_VEHICLEPART.ColumnNames.VEHICLEPARTID, _VEHICLEPART.Parameters.VEHICLEPARTID);
+						AggregateParameter aggregate = new AggregateParameter(_VEHICLEPART.ColumnNames.VEHICLEPARTID, _VEHICLEPART.Parameters.VEHICLEPARTID);
 						this._clause._entity.Query.AddAggregateParameter(aggregate);
 						return aggregate;
 					}
 				}
 				
-				public CoreData.AggregateParameter VEHICLE_ID
+				public AggregateParameter VEHICLE_ID
 				{
 					get
 					{
-						CoreData.AggregateParameter aggregate = new CoreData.AggregateParameter(_VEHICLEPART.ColumnNames.VEHICLE_ID, _VEHICLEPART.Parameters.VEHICLE_ID);
+						AggregateParameter aggregate = new AggregateParameter(_VEHICLEPART.ColumnNames.VEHICLE_ID, _VEHICLEPART.Parameters.VEHICLE_ID);
 						this._clause._entity.Query.AddAggregateParameter(aggregate);
 						return aggregate;
 					}
 				}
 				
-				public CoreData.AggregateParameter PART_ID
+				public AggregateParameter PART_ID
 				{
 					get
 					{
-						CoreData.AggregateParameter aggregate = new CoreData.AggregateParameter(_VEHICLEPART.ColumnNames.PART_ID, _VEHICLEPART.Parameters.PART_ID);
+						AggregateParameter aggregate = new AggregateParameter(_VEHICLEPART.ColumnNames.PART_ID, _VEHICLEPART.Parameters.PART_ID);
 						this._clause._entity.Query.AddAggregateParameter(aggregate);
 						return aggregate;
 					}
@@ -520,7 +519,7 @@ namespace TelreRo.VehicleManager.DAL
 			
 			#region Aggregate Parameters
 			
-			public CoreData.AggregateParameter VEHICLEPARTID
+			public AggregateParameter VEHICLEPARTID
 			{
 				get
 				{
@@ -533,7 +532,7 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			public CoreData.AggregateParameter VEHICLE_ID
+			public AggregateParameter VEHICLE_ID
 			{
 				get
 				{
@@ -546,7 +545,7 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			public CoreData.AggregateParameter PART_ID
+			public AggregateParameter PART_ID
 			{
 				get
 				{
@@ -559,9 +558,9 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 			
-			private CoreData.AggregateParameter _VEHICLEPARTID_W = null;
-			private CoreData.AggregateParameter _VEHICLE_ID_W = null;
-			private CoreData.AggregateParameter _PART_ID_W = null;
+			private AggregateParameter _VEHICLEPARTID_W = null;
+			private AggregateParameter _VEHICLE_ID_W = null;
+			private AggregateParameter _PART_ID_W = null;
 			#endregion
 
 			public void AggregateClauseReset()

@@ -14,7 +14,7 @@ public class PersonnelView : DataEntryControlBase
 {
   private TabPage tabPageAttachments;
   private FileAttachments fileAttachments1;
-  private DataEntryMode dataentrymode = 0;
+  private DataEntryMode dataentrymode = DataEntryMode.New;
   private ToolStripSeparator toolBarButtonSeparator;
   private Picture personnelpicture;
   private ImageList imageList1;

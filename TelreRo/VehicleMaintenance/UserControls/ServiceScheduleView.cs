@@ -1086,15 +1086,15 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
         if (index != -1)
         {
             ListViewItem existing = lvServiceScheduleEntries.Items[index];
-            existing.SubItems[2].Text = ServiceScheduleEntry.Description;
-            existing.SubItems[4].Text = ServiceScheduleEntry.Frequency;
-            existing.SubItems[5].Text = ServiceScheduleEntry.NEXTDUEDATE.ToShortDateString();
-            existing.SubItems[6].Text = ServiceScheduleEntry.NEXTDUEODOMETER.ToString(CultureInfo.CurrentUICulture);
-            existing.SubItems[7].Text = ServiceScheduleEntry.NOTES.Replace('\r', ' ').Replace('\n', ' ');
+            existing.SubItems[ColumnServiceItem].Text = ServiceScheduleEntry.Description;
+            existing.SubItems[ColumnFrequency].Text = ServiceScheduleEntry.Frequency;
+            existing.SubItems[ColumnNextDueDate].Text = ServiceScheduleEntry.NEXTDUEDATE.ToShortDateString();
+            existing.SubItems[ColumnNextDueOdometer].Text = ServiceScheduleEntry.NEXTDUEODOMETER.ToString(CultureInfo.CurrentUICulture);
+            existing.SubItems[ColumnNotes].Text = ServiceScheduleEntry.NOTES.Replace('\r', ' ').Replace('\n', ' ');
             if (ServiceScheduleEntry.CompletionDate == DateTime.MinValue)
-                existing.SubItems[3].Text = "N/A";
+                existing.SubItems[ColumnLastPerformed].Text = "N/A";
             else
-                existing.SubItems[3].Text = ServiceScheduleEntry.CompletionDate.ToShortDateString();
+                existing.SubItems[ColumnLastPerformed].Text = ServiceScheduleEntry.CompletionDate.ToShortDateString();
 
             this.setStatusIndicator(ServiceScheduleEntry.ServiceStatus, existing);
         }
@@ -1141,7 +1141,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
             {
                 System.Collections.ArrayList items = new System.Collections.ArrayList();
                 foreach (ListViewItem item in lvServiceScheduleEntries.SelectedItems)
-                    items.Add(item.SubItems[1].Text);
+                    items.Add(item.SubItems[ColumnScheduleID].Text);
 
                 CompleteServiceSchedule(items, null);
             }
@@ -1530,7 +1530,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
         get
         {
             if (lvServiceScheduleEntries.SelectedItems.Count > 0)
-                return Convert.ToInt32(lvServiceScheduleEntries.SelectedItems[0].SubItems[1].Text);
+                return Convert.ToInt32(lvServiceScheduleEntries.SelectedItems[0].SubItems[ColumnScheduleID].Text);
             else
                 return -1;
         }
@@ -1562,7 +1562,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
         lvServiceScheduleEntries.Focus();
         foreach (ListViewItem lvi in lvServiceScheduleEntries.Items)
         {
-            if (lvi.SubItems[1].Text == serviceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
+            if (lvi.SubItems[ColumnScheduleID].Text == serviceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
             {
                 lvi.Selected = true;
                 break;
@@ -1582,7 +1582,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
     private int getListIndex(ServiceSchedule serviceschedule)
     {
         foreach (ListViewItem lvi in lvServiceScheduleEntries.Items)
-            if (lvi.SubItems[1].Text == serviceschedule.ServiceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
+            if (lvi.SubItems[ColumnScheduleID].Text == serviceschedule.ServiceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
                 return lvi.Index;
         return 0;
     }
@@ -1595,7 +1595,7 @@ public class ServiceScheduleView : DataEntryControlBase, IServiceScheduleView
     private ListViewItem findServiceScheduleListItem(ServiceSchedule serviceschedule)
     {
         foreach (ListViewItem lvi in lvServiceScheduleEntries.Items)
-            if (lvi.SubItems[1].Text == serviceschedule.ServiceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
+            if (lvi.SubItems[ColumnScheduleID].Text == serviceschedule.ServiceScheduleId.ToString(System.Globalization.CultureInfo.InvariantCulture))
                 return lvi;
         return null;
     }

@@ -82,7 +82,7 @@ namespace VehicleManager.Views
             set { numericUpDownRemindPeriod.Value = VMUtilities.BoundedDecimalValue(value, numericUpDownRemindPeriod.Minimum, numericUpDownRemindPeriod.Maximum); }
         }
 
-        // the frequency texts are written and read by the 005 schedule classes, so they are the ones ApplyTemplate parses
+        // the frequency texts are written and read by the schedule classes (ServiceDueFrequency, ReminderFrequency), so they are the ones ApplyTemplate parses
         public string FrequencyTime
         {
             get { return new ServiceDueFrequency(CalendarPeriod, CalendarFrequencyUnit).SummaryDateFrequency; }

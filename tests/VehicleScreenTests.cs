@@ -344,6 +344,14 @@ namespace VehicleManager.Tests
                 Assert.Equal("Total Fuel Cost: " + Money(111), Find<Label>(fuel, "lblTotalFuelCost").Text);
                 Assert.Equal("Average Fuel Efficiency: 22.2", Find<Label>(fuel, "lblAverageFuelEfficiency").Text);
                 Assert.Equal("10900", Find<TextBox>(ViewManager.VehicleView, "txtOdometer").Text);
+
+                // with the begin odometer cleared, the typed odometer and distance are kept
+                Click(fuel, "toolBar2", "toolBarButtonNew");
+                Find<TextBox>(fuel, "txtBeginOdometer").Text = "";
+                Find<TextBox>(fuel, "txtEndOdometer").Text = "11200";
+                Find<TextBox>(fuel, "txtOdometerChange").Text = "300";
+                Click(fuel, "toolBar2", "toolBarButtonSave");
+                Assert.Equal("11200 | 300", Rows(Find<ListView>(fuel, "lvFuelLog"), 2, 3)[3]);
             }
         }
 

@@ -526,7 +526,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                     if (!(float.IsNaN(BeginOdometer)) && !(float.IsNaN(EndOdometer)) && !(float.IsNaN(OdometerChange)))
                     {
                         float dummystart = BeginOdometer;
-                        if (float.IsNaN(beginodometer))
+                        if (float.IsNaN(dummystart))
                         {
                             dummystart = 0;
                         }

@@ -51,9 +51,10 @@ namespace TelreRo.VehicleManager.DAL
 		/// 	Loads a single row via the PK_SERVICETEMPLATEITEMS procedure.
 		/// </summary>
 		/// <returns>Returns true on success, false on failure.</returns>
-		public virtual bool LoadByPrimaryKey()
+		public virtual bool LoadByPrimaryKey(int SERVICETEMPLATEITEMID)
 		{
 			ListDictionary parameters = new ListDictionary();
+			parameters.Add(_SERVICETEMPLATEITEMS.Parameters.SERVICETEMPLATEITEMID, SERVICETEMPLATEITEMID);
 			
 			return base.LoadFromSql("PK_SERVICETEMPLATEITEMS", parameters);
 		}
